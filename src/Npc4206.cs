@@ -1,0 +1,45 @@
+using UnityEngine;
+using System.Collections;
+using HutongGames.PlayMaker;
+
+public class Npc4206 : MonoBehaviour
+{
+	public IEnumerator DoTalk()
+	{
+		GameTalk.StartTalk(true);
+		// Depth of field is off for the scene and is restored just before normal camera mode.
+		GameTalk.SetCameraDOFEffect(false);
+		
+		GameTalk.SetCameraLookAt("GTingCamera_A_Target_C", "GTingCamera_A_Target_T" );
+		yield return StartCoroutine( GameTalk.WaitTime(0.1f) );
+		
+		
+		GameTalk.SetRoleMotion(4206, 2023);
+		// The follow-up motion 2024 waits for 2023 to finish.
+		yield return StartCoroutine( GameTalk.WaitMotionFinished(4206, 2023)) ;
+		GameTalk.SetRoleMotion(4206, 2024);
+		
+		
+		GameTalk.SetCameraLookAt("GTingCamera_A_Gear_C", "GTingCamera_A_Gear_T" );
+		yield return StartCoroutine( GameTalk.WaitTime(0.3f) );
+		
+		GameTalk.SetRoleMotion(4207, 2036);
+		yield return StartCoroutine( GameTalk.WaitMotionFinished(4207, 2036)) ;
+		GameTalk.SetRoleMotion(4207, 2037);
+		
+		
+		
+		// Role 4205 moves to map 28002 only after both motion pairs have finished, with no extra
+		// wait.
+		GameTalk.ChangeRoleMap(4205, 28002, 0, 0, 0, 0);
+		
+		
+		GameTalk.SetCameraDOFEffect(true);
+		GameTalk.SetCameraNormalMode();
+		
+		GameTalk.StartTalk(false);
+		
+		yield return null;
+	}
+	
+}

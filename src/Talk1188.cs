@@ -1,0 +1,21 @@
+using UnityEngine;
+using System.Collections;
+
+public class Talk1188 : MonoBehaviour {
+
+    public IEnumerator DoTalk()
+    {
+
+        GameTalk.StartTalk(true);
+
+        yield return StartCoroutine(GameTalk.WaitTalkMsg(1188, "咩咩～咩！"));
+
+        GameTalk.StartTalk(false);
+
+        yield return null;
+    }
+    public IEnumerator DoRangeTalk()
+    {
+        yield return null;
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using System.Collections;
+
+/// <summary>
+/// Single-line talk for 1571, wrapped in StartTalk(true) and StartTalk(false).
+/// </summary>
+public class Talk1571 : MonoBehaviour{
+	public IEnumerator DoTalk () {
+		GameTalk.StartTalk (true);
+		yield return StartCoroutine(GameTalk.WaitTalkMsg(1571, "咪嗚！"));
+		GameTalk.StartTalk(false);
+		yield return null;
+	}
+	public IEnumerator DoRangeTalk () {
+		yield return null;
+	}	
+}

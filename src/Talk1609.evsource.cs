@@ -1,0 +1,31 @@
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// Sheep NPC with one fixed bleat. It uses no flags, choices or randomness.
+/// </summary>
+public class Talk1609 : MonoBehaviour {
+
+	/// <summary>
+	/// 玩家与场景NPC对话触发
+	/// </summary>
+	public IEnumerator DoTalk()
+	{
+		//开始传统对话
+		GameTalk.StartTalk();
+
+		//npc头顶文字对话，等待对话结束
+		yield return StartCoroutine(GameTalk.WaitTalkMsg(1609,"咩～咩～"));//TipMsg605
+
+		//结束谈话
+		GameTalk.StartTalk(false);
+		yield return null;
+	}
+
+	public IEnumerator DoRangeTalk()
+	{
+
+		yield return null;
+	}
+
+}

@@ -1,0 +1,64 @@
+using UnityEngine;
+using System.Collections;
+
+public class Tp11025 : MonoBehaviour
+{
+	/// <summary>
+	/// These conditions match the DoTalk branches, so the coroutine starts only when a branch will
+	/// run; change both together.
+	/// </summary>
+	public void OnTalk() {
+		if( !GameTalk.GetFlag( 1553 ) )
+			StartCoroutine( DoTalk() );
+		else if( GameTalk.GetFlag( 1553 ) && !GameTalk.GetFlag( 1554 ) )
+			StartCoroutine( DoTalk() );
+		else if( GameTalk.GetFlag( 1758 ) && !GameTalk.GetFlag( 1801 ) )
+			StartCoroutine( DoTalk() );
+	}
+	
+	public IEnumerator DoTalk()
+	{
+		GameTalk.StartTalk( true );
+		if( !GameTalk.GetFlag( 1553 ) )
+		{
+			yield return StartCoroutine( StopWalk() );
+			yield return StartCoroutine( GameTalk.WaitTalkMsg( -1, "現在最重要的是求見殷侯，還是不要隨便亂闖吧。" ) );
+		}
+		else if( GameTalk.GetFlag( 1553 ) && !GameTalk.GetFlag( 1554 ) )
+		{
+			yield return StartCoroutine( GameTalk.WaitFadeTime( 1, 0.5f ) );
+			GameTalk.HidePlayer(true);
+			// Tp11026 and Tp11027 share this branch and flag 1554, so whichever trigger fires
+			// first plays the story and the others skip it.
+			GameTalk.FlagON( 1554 );
+			GameTalk.HideRole( 238, true );
+			GameTalk.SetNoCollider( 238, true );
+			GameTalk.RestorePartyHealth(99999,99999,99999);
+			GameTalk.FinishMission( 9045 );
+			GameTalk.PlayStory( 9001, "ME25005" );
+			yield return StartCoroutine( GameTalk.IsPlayStoryEnd() );
+			GameTalk.LockPlayer(true);
+			
+			GameTalk.HidePlayer(false);
+			
+			GameTalk.ChangeRoleMap( -1, 9001, 83, 0.1f, -64f, 0 );
+			yield return StartCoroutine( GameTalk.WaitFadeTime( 0, 0.5f ) );
+			
+			GameTalk.ShowMissionMsg( 9046 );
+		}
+		else if( GameTalk.GetFlag( 1758 ) && !GameTalk.GetFlag( 1801 ) )
+		{
+			yield return StartCoroutine( StopWalk() );
+			yield return StartCoroutine( GameTalk.WaitTalkMsg( -1, "現在最重要的，是將那人的事告知殷侯大人，還是先去宮殿，別回行館了。" ) );
+		}
+		GameTalk.StartTalk( false );
+		yield return null;
+	}
+	
+	public IEnumerator StopWalk()
+	{
+		// The same point is used as the post-story position.
+		GameTalk.SetMoveRole( -1, 83, 0.1f, -64f, 1f );
+		yield return StartCoroutine( GameTalk.WaitMoveRole( -1 ) );
+	}
+}

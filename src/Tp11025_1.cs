@@ -1,0 +1,45 @@
+using UnityEngine;
+using System.Collections;
+
+/// <summary>
+/// One of three triggers gated on flags 1807 and 1808; whichever sets 1808 first plays story
+/// ME31001, and the others then do nothing.
+/// </summary>
+public class Tp11025_1 : MonoBehaviour
+{
+	public void OnTalk() {
+		if( GameTalk.GetFlag( 1807 ) && !GameTalk.GetFlag( 1808 ) )
+			StartCoroutine( DoTalk() );
+	}
+	
+	public IEnumerator DoTalk()
+	{
+		GameTalk.StartTalk( true );
+		yield return StartCoroutine( GameTalk.WaitFadeTime( 1, 0.5f ) );
+		// The flag test is repeated after the fade wait.
+		if( GameTalk.GetFlag( 1807 ) && !GameTalk.GetFlag( 1808 ) )
+		{
+			GameTalk.HidePlayer(true);
+			GameTalk.FlagON( 1808 );
+			
+			GameTalk.HideRole( 1644, true );
+			GameTalk.SetNoCollider( 1644, true );
+			GameTalk.FinishMission( 9072 );
+			
+			GameTalk.PlayStory( 9001, "ME31001" );
+			yield return StartCoroutine( GameTalk.IsPlayStoryEnd() );
+			GameTalk.LockPlayer(true);
+			
+			GameTalk.HidePlayer(false);
+			
+			GameTalk.ChangeRoleMap( -1, 9001, 83, 0.1f, -64f, 180 );
+			yield return StartCoroutine( GameTalk.WaitFadeTime( 0, 0.5f ) );
+			
+			GameTalk.ShowMissionMsg( 9073 );
+			GameTalk.AddAchievement( 9 );
+		}
+		
+		GameTalk.StartTalk( false );
+		yield return null;
+	}
+}
