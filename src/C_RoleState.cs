@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>Where a role (an NPC, or -1 the player) stands in the world and how it shows.</summary>
+public class C_RoleState
+{
+	public int m_MapID;
+	public Vector3 m_Pos;
+	public float m_Dir;
+	public bool m_Hide;
+	public bool m_NoCollider;
+	public bool m_Disable;
+	public bool m_HairLight = true;
+	public int m_Motion;
+	public int m_QueuedMotion;
+	/// <summary>Simulated time at which the current motion ends.</summary>
+	public float m_MotionEnd;
+	/// <summary>Simulated time at which the current walk arrives.</summary>
+	public float m_MoveEnd;
+	public int m_ShowItem;
+}

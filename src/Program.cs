@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using UnityEngine;
+
+/// <summary>
+/// The program's start. It builds the start scene (the application object, the menu camera and
+/// its listener), runs the new game's talk, then reads the player's actions, one a line, standing
+/// in for the 3D world the player walks in:
+///     &lt;ClassName&gt; [EntryMethod] [npcId]
+/// puts the script of that class on an object of the scene (once) and starts its entry, as the
+/// game does when the player talks to an NPC, steps on an event or picks up a quest. With no entry
+/// named it takes OnTalk where the class declares one, else DoTalk; a cutscene is played with
+/// GameTalk.PlayStory; any other component just runs its Awake, Start and Update. npcId is what
+/// GameTalk.GetNpcID answers during that talk; without it, the number the class name ends with.
+/// An entry that takes a Collider (OnTriggerEnter, OnTriggerExit) gets the player's: the player
+/// walking into or out of the trigger.
+/// While a menu, a question or the naming screen is open, the next line answers it.
+/// </summary>
+public static class Program
+{
+	/// <summary>Frames an action may run before the program stops waiting for it (20 simulated minutes).</summary>
+	const int MaxFrames = 36000;
+
+	static TextReader s_Input;
+	static bool s_Echo;
+	static bool s_InputEnded;
+	static readonly Dictionary<string, Component> s_Placed = new Dictionary<string, Component>();
+	static Collider s_PlayerCollider;
+	static readonly Dictionary<string, Type> s_Scripts = new Dictionary<string, Type>();
+
+	public static int Main(string[] args)
+	{
+		CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
+		CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+		Console.OutputEncoding = System.Text.Encoding.UTF8;
+		Run(Console.In, Console.IsInputRedirected);
+		return 0;
+	}
+
+	/// <summary>Runs the game on these actions; echo repeats each line read, for a reader of the output.</summary>
+	public static void Run(TextReader input, bool echo)
+	{
+		s_Input = input;
+		s_Echo = echo;
+		s_InputEnded = false;
+		s_Placed.Clear();
+		StartScene();
+		Act("NewGame");
+		string line;
+		while ((line = ReadAnswer()) != null)
+			Act(line);
+	}
+
+	static void StartScene()
+	{
+		FrameLoop.Reset();
+		new GameObject("Swd6Application").AddComponent<Swd6Application>();
+		new GameObject("Menu Listener").AddComponent<AudioListener>();
+		new GameObject("Camera").AddComponent<Camera>();
+		GameObject player = new GameObject("Player");
+		player.tag = "Player";
+		s_PlayerCollider = player.AddComponent<Collider>();
+	}
+
+	/// <summary>The next input line, or null once input has ended.</summary>
+	public static string ReadAnswer()
+	{
+		if (s_InputEnded)
+			return null;
+		string line = s_Input.ReadLine();
+		if (line == null)
+			s_InputEnded = true;
+		else if (s_Echo)
+			Console.Out.WriteLine("> " + line);
+		return line;
+	}
+
+	/// <summary>A script class of the game by its name, or null.</summary>
+	public static Type FindScript(string className)
+	{
+		Type type;
+		if (!s_Scripts.TryGetValue(className, out type))
+		{
+			type = typeof(Program).Assembly.GetType(className);
+			if (type != null && (!typeof(MonoBehaviour).IsAssignableFrom(type) || type.IsAbstract))
+				type = null;
+			s_Scripts[className] = type;
+		}
+		return type;
+	}
+
+	static bool IsStory(Type type)
+	{
+		for (; type != null; type = type.BaseType)
+		{
+			if (type.Name == "M_StoryBase")
+				return true;
+		}
+		return false;
+	}
+
+	/// <summary>Carries out one action line, then lets what it started run.</summary>
+	static void Act(string line)
+	{
+		string[] parts = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+		if (parts.Length == 0)
+			return;
+		string className = parts[0];
+		Type type = FindScript(className);
+		if (type == null)
+		{
+			Console.Out.WriteLine("there is no script " + className);
+			return;
+		}
+		int npcId;
+		string entry = null;
+		if (parts.Length > 1 && !int.TryParse(parts[1], out npcId))
+			entry = parts[1];
+		if (!int.TryParse(parts[parts.Length - 1], out npcId))
+		{
+			Match number = Regex.Match(className, "[0-9]+$");
+			npcId = number.Success ? int.Parse(number.Value) : 0;
+		}
+		Swd6Application.instance.m_ExploreSystem.m_TalkNpcID = npcId;
+
+		if (IsStory(type) && entry == null)
+			GameTalk.PlayStory(Swd6Application.instance.m_GameDataSystem.m_MapID, className);
+		else
+			Start(className, type, entry);
+		RunFrames();
+	}
+
+	static void Start(string className, Type type, string entry)
+	{
+		Component script;
+		if (!s_Placed.TryGetValue(className, out script) || script == null)
+		{
+			script = new GameObject(className).AddComponent(type);
+			s_Placed[className] = script;
+		}
+		if (entry == null)
+		{
+			if (FrameLoop.FindMethod(type, "OnTalk", 0) != null)
+				entry = "OnTalk";
+			else if (FrameLoop.FindMethod(type, "DoTalk", 0) != null)
+				entry = "DoTalk";
+			else
+				return;
+		}
+		if (FrameLoop.FindMethod(type, entry, 0) != null)
+			FrameLoop.Call(script, entry);
+		else if (FrameLoop.FindMethod(type, entry, 1) != null && FrameLoop.FindMethod(type, entry, 1).GetParameters()[0].ParameterType == typeof(Collider))
+			FrameLoop.Call(script, entry, s_PlayerCollider);
+		else
+			Console.Out.WriteLine(className + " has no entry " + entry);
+	}
+
+	/// <summary>Runs at least one frame, then frames while something runs, until input is needed and has ended.</summary>
+	static void RunFrames()
+	{
+		int frames = 0;
+		do
+		{
+			FrameLoop.Step();
+			frames++;
+		}
+		while (FrameLoop.Busy && !s_InputEnded && frames < MaxFrames);
+		if (frames >= MaxFrames)
+			Console.Out.WriteLine("(still running after " + MaxFrames * FrameLoop.DeltaTime + " s)");
+	}
+}
