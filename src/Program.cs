@@ -104,7 +104,7 @@ public static class Program
 	}
 
 	/// <summary>Carries out one action line, then lets what it started run.</summary>
-	static void Act(string line)
+	public static void Act(string line)
 	{
 		string[] parts = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
 		if (parts.Length == 0)

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 
 /// <summary>Runs the program on typed actions and returns what it printed.</summary>
@@ -5,16 +6,28 @@ public static class GameRun
 {
 	public static string Play(params string[] lines)
 	{
-		TextWriter console = System.Console.Out;
+		return Capture(() => Program.Run(new StringReader(string.Join("\n", lines) + "\n"), true));
+	}
+
+	/// <summary>One more action after a run, on the state the run left.</summary>
+	public static string Act(string line)
+	{
+		return Capture(() => Program.Act(line));
+	}
+
+	static string Capture(Action run)
+	{
+		TextWriter console = Console.Out;
 		StringWriter output = new StringWriter();
-		System.Console.SetOut(output);
+		output.NewLine = "\n";
+		Console.SetOut(output);
 		try
 		{
-			Program.Run(new StringReader(string.Join("\n", lines) + "\n"), true);
+			run();
 		}
 		finally
 		{
-			System.Console.SetOut(console);
+			Console.SetOut(console);
 		}
 		return output.ToString();
 	}
