@@ -436,24 +436,24 @@ public static class GameTalk
 
 	public static IEnumerator OpenUnLockGame(int puzzleId)
 	{
-		Show("lock puzzle " + puzzleId + ": the puzzle screen is not there");
-		yield return null;
+		return UI_PuzzleGame.Instance.OpenUnLockGame(puzzleId);
 	}
 
 	public static IEnumerator OpenMemoryGame(int puzzleId)
 	{
-		Show("memory puzzle " + puzzleId + ": the puzzle screen is not there");
-		yield return null;
+		return UI_PuzzleGame.Instance.OpenMemoryGame(puzzleId);
 	}
 
+	/// <summary>The last lock puzzle's result: 1 solved, 0 failed.</summary>
 	public static int GetUnLockGameResult()
 	{
-		return 0;
+		return UI_PuzzleGame.Instance.GetUnLockGameResult();
 	}
 
+	/// <summary>The last memory puzzle's result: 1 solved, 0 failed.</summary>
 	public static int GetMemoryGameResult()
 	{
-		return 0;
+		return UI_PuzzleGame.Instance.GetMemoryGameResult();
 	}
 
 	public static int GetPlayGameCount()
@@ -928,10 +928,13 @@ public static class GameTalk
 
 	// Misc.
 
+	/// <summary>What Rand draws from: the engine's random numbers, unless a test sets a source that draws what it needs.</summary>
+	public static Func<int, int, int> s_RandSource = UnityEngine.Random.Range;
+
 	/// <summary>min included, max excluded.</summary>
 	public static int Rand(int min, int max)
 	{
-		return UnityEngine.Random.Range(min, max);
+		return s_RandSource(min, max);
 	}
 
 	public static IEnumerator WaitTime(float seconds)
