@@ -1,0 +1,8 @@
+// Stand-in for the iGUI add-on (the GUI add-on the game's screens were made with, which can't be
+// had): a whole-number slider. Nothing is drawn.
+namespace iGUI
+{
+	public class iGUIIntHorizontalSlider : iGUIElement
+	{
+	}
+}
