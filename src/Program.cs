@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using UnityEngine;
+using iGUI;
 
 /// <summary>
 /// The program's start. It builds the start scene (the application object, the menu camera and
@@ -19,6 +20,10 @@ using UnityEngine;
 /// An entry that takes a Collider (OnTriggerEnter, OnTriggerExit) gets the player's: the player
 /// walking into or out of the trigger.
 /// While a menu, a question or the naming screen is open, the next line answers it.
+/// A screen of the GUI add-on (a script holding iGUI elements) gets its elements when placed, as
+/// the GUI editor links them; then &lt;Screen&gt; &lt;element&gt; clicks that element and
+/// &lt;Screen&gt; &lt;element&gt; &lt;value&gt; enters the value (an option's index in a list, a number);
+/// an entry taking one element (e.g. HoverAnimation_MouseOver) gets the element its name begins with.
 /// </summary>
 public static class Program
 {
@@ -130,17 +135,18 @@ public static class Program
 		if (IsStory(type) && entry == null)
 			GameTalk.PlayStory(Swd6Application.instance.m_GameDataSystem.m_MapID, className);
 		else
-			Start(className, type, entry);
+			Start(className, type, entry, parts.Length > 2 ? parts[2] : null);
 		RunFrames();
 	}
 
-	static void Start(string className, Type type, string entry)
+	static void Start(string className, Type type, string entry, string value)
 	{
 		Component script;
 		if (!s_Placed.TryGetValue(className, out script) || script == null)
 		{
 			script = new GameObject(className).AddComponent(type);
 			s_Placed[className] = script;
+			SetUpElements(script);
 		}
 		if (entry == null)
 		{
@@ -155,8 +161,36 @@ public static class Program
 			FrameLoop.Call(script, entry);
 		else if (FrameLoop.FindMethod(type, entry, 1) != null && FrameLoop.FindMethod(type, entry, 1).GetParameters()[0].ParameterType == typeof(Collider))
 			FrameLoop.Call(script, entry, s_PlayerCollider);
+		else if (FrameLoop.FindMethod(type, entry, 1) != null && typeof(iGUIElement).IsAssignableFrom(FrameLoop.FindMethod(type, entry, 1).GetParameters()[0].ParameterType))
+			FrameLoop.Call(script, entry, Element(script, entry.Split('_')[0]));
+		else if (Element(script, entry) != null)
+			UseElement(Element(script, entry), value);
 		else
 			Console.Out.WriteLine(className + " has no entry " + entry);
+	}
+
+	/// <summary>Gives each iGUI element field of a screen an element named after it, as the GUI editor links them.</summary>
+	static void SetUpElements(Component script)
+	{
+		foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+		{
+			if (typeof(iGUIElement).IsAssignableFrom(field.FieldType) && field.GetValue(script) == null)
+				field.SetValue(script, new GameObject(field.Name).AddComponent(field.FieldType));
+		}
+	}
+
+	/// <summary>The script's iGUI element of that field name, or null.</summary>
+	static iGUIElement Element(Component script, string name)
+	{
+		FieldInfo field = script.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public);
+		return field == null ? null : field.GetValue(script) as iGUIElement;
+	}
+
+	/// <summary>The player clicks the element, or enters the value into it.</summary>
+	static void UseElement(iGUIElement element, string value)
+	{
+		if (value == null ? !element.Click() : !element.Enter(value))
+			Console.Out.WriteLine(element.name + (value == null ? " takes no click" : " takes no entry " + value));
 	}
 
 	/// <summary>Runs at least one frame, then frames while something runs, until input is needed and has ended.</summary>
