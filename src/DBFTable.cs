@@ -16,4 +16,9 @@ public class DBFTable<T> where T : class
 	{
 		m_Rows[id] = row;
 	}
+
+	public int GetDataSize()
+	{
+		return m_Rows.Count;
+	}
 }
