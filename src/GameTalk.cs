@@ -728,6 +728,7 @@ public static class GameTalk
 			return;
 		}
 		Show("story: " + storyName + " on map " + mapId);
+		M_StoryBase.s_StageMapID = mapId;
 		GameObject story = new GameObject(storyName);
 		s_Story = story;
 		story.AddComponent(type);
