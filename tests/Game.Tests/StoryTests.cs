@@ -1,0 +1,81 @@
+using System;
+using System.Globalization;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class StoryTests
+{
+	/// <summary>Prints each line after the simulated time it was written at.</summary>
+	class TimedWriter : StringWriter
+	{
+		public override void WriteLine(string value)
+		{
+			base.WriteLine(Time.time.ToString("0.000", CultureInfo.InvariantCulture) + " " + value);
+		}
+	}
+
+	static float TimeOf(string output, string line)
+	{
+		int at = output.IndexOf(" " + line + "\n", StringComparison.Ordinal);
+		Assert.True(at >= 0, "missing: " + line);
+		int start = output.LastIndexOf('\n', at) + 1;
+		return float.Parse(output.Substring(start, at - start), CultureInfo.InvariantCulture);
+	}
+
+	static void AssertInOrder(string output, params string[] lines)
+	{
+		int at = 0;
+		foreach (string line in lines)
+		{
+			int next = output.IndexOf(line, at, StringComparison.Ordinal);
+			Assert.True(next >= 0, "missing after the lines before: " + line);
+			at = next + line.Length;
+		}
+	}
+
+	[Fact]
+	public void AStoryPlaysItsStepsInOrderHeldByItsWaitsAndTakesItsEnding()
+	{
+		TextWriter console = Console.Out;
+		TimedWriter output = new TimedWriter();
+		Console.SetOut(output);
+		try
+		{
+			Program.Run(new StringReader("\nEggE00001\n"), true);
+		}
+		finally
+		{
+			Console.SetOut(console);
+		}
+		string text = output.ToString();
+		text = text.Substring(text.IndexOf("> EggE00001", StringComparison.Ordinal));
+		AssertInOrder(text, "story: EggE00001 on map", "caption: 彩蛋人生　第一集", "fade to 0 over 1 s",
+			"(2101): 金蛋你要記住", "(2108): 銀蛋家的蛋？", "Role_2108 moves to R2108_1", "fade to 1 over 2 s",
+			"story: EggE00001 ends, back to exploring", "map: 1000 at (334.84, 19.1, 655.89) facing 180");
+		// The fade runs on while the sound starts; Sleep(1.0f) holds the first line for a second.
+		float fadeIn = TimeOf(text, "fade to 0 over 1 s");
+		Assert.Equal(fadeIn, TimeOf(text, "sound: ambient 257"), 3);
+		Assert.InRange(TimeOf(text, "(2101): 金蛋你要記住，身為我們金蛋家的獨子，長大後絕對不能跟銀蛋家的蛋來往。") - fadeIn, 1f, 1.1f);
+		GameDataSystem data = Swd6Application.instance.m_GameDataSystem;
+		Assert.Equal(1000, data.m_MapID);
+		Assert.Equal(180f, data.m_PlayerDir);
+		Assert.Empty(FrameLoop.Errors);
+	}
+
+	[Fact]
+	public void ATriggerGoesOnOnlyAfterTheLastStoryOfItsChain()
+	{
+		string output = GameRun.Play("", "CME11004 DoTalk");
+		AssertInOrder(output, "> CME11004 DoTalk", "story: ME11004 on map 3001", "story: ME11004 ends",
+			"story: ME11004_plus on map 3002", "story: ME11004_plus ends, back to exploring", "mission: 9004");
+	}
+
+	[Fact]
+	public void AChainToAStoryThatIsNotThereEndsTheChain()
+	{
+		string output = GameRun.Play("", "ME33016");
+		AssertInOrder(output, "story: ME33016 ends", "story ME33017: there is no such story");
+		Assert.Null(GameObject.Find("ME33016"));
+	}
+}
