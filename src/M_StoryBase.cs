@@ -387,7 +387,11 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void CharacterRotateToCharacterMacro(string roleName, string targetRole, float seconds = 0.5f, int turnMotion = 5)
 	{
-		Do(() => Show(roleName + " turns to " + targetRole + " (motion " + turnMotion + ")"));
+		Do(() =>
+		{
+			Show(roleName + " turns to " + targetRole + " (motion " + turnMotion + ")");
+			PlayMotions(roleName, new int[] { turnMotion });
+		});
 	}
 
 	protected void CharacterRotateToCharacterAndWait(string roleName, string targetRole, float seconds = 0f, int turnMotion = 5, int endMotion = 1)
@@ -403,7 +407,11 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void CharacterRotateToAngleMacro(string roleName, float angle, float seconds = 0.5f, int turnMotion = 5)
 	{
-		Do(() => Show(roleName + " turns to " + angle + " (motion " + turnMotion + ")"));
+		Do(() =>
+		{
+			Show(roleName + " turns to " + angle + " (motion " + turnMotion + ")");
+			PlayMotions(roleName, new int[] { turnMotion });
+		});
 	}
 
 	protected void CharacterRotate(string roleName, string pointName, float seconds)
