@@ -741,16 +741,17 @@ public static class GameTalk
 
 	// Battles.
 
+	/// <summary>Starts battle fightId on the battle screen (UI_Fight) and returns once it is entered.</summary>
 	public static IEnumerator CallFight(int fightId)
 	{
-		Show("battle " + fightId + ": the battle system is not there");
+		UI_Fight.Instance.StartFight(fightId);
 		yield return null;
 	}
 
-	/// <summary>Returns at once when no battle runs.</summary>
+	/// <summary>Waits until the battle has ended; returns at once when no battle runs.</summary>
 	public static IEnumerator WaitFightOver()
 	{
-		yield return null;
+		return WaitUntil(() => !UI_Fight.Instance.IsFighting());
 	}
 
 	public static void AddMobGuard(int mobId)

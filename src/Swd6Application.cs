@@ -19,6 +19,8 @@ public class Swd6Application : MonoBehaviour
 		m_ExploreSystem = new ExploreSystem();
 		gameObject.AddComponent<UI_TalkDialog>();
 		gameObject.AddComponent<UI_UserGuide>();
+		gameObject.AddComponent<UI_Fight>();
+		gameObject.AddComponent<UI_BubbleDialog>();
 		m_InitializeOK = true;
 	}
 }
