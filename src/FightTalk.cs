@@ -354,7 +354,7 @@ public class FightTalk : MonoBehaviour
 
             monster = UI_Fight.Instance.m_FightSceneManager.m_Monsters[id];
         }
-        monster.SetMP(ap);
+        monster.SetAP(ap);
     }
 
     public static bool IsDead(int roleType, int id )
