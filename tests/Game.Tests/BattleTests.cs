@@ -1,0 +1,168 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class BattleTests
+{
+	/// <summary>
+	/// Plays a new game whose first action is a talk that takes partner 2 along, calls
+	/// GameTalk.CallFight(fightId) and says a line after WaitFightOver (no script in the build
+	/// starts a battle yet: the talk stands for one); the lines answer the battle.
+	/// </summary>
+	static string Fight(int fightId, params string[] answers)
+	{
+		TextWriter console = Console.Out;
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
+		try
+		{
+			Program.Run(new FightInput(fightId, answers), true);
+		}
+		finally
+		{
+			Console.SetOut(console);
+		}
+		return output.ToString();
+	}
+
+	sealed class FightInput : TextReader
+	{
+		readonly int m_FightId;
+		readonly Queue<string> m_Answers;
+		int m_Reads;
+
+		public FightInput(int fightId, string[] answers)
+		{
+			m_FightId = fightId;
+			m_Answers = new Queue<string>(answers);
+		}
+
+		public override string ReadLine()
+		{
+			m_Reads++;
+			if (m_Reads == 1)
+				return "";
+			if (m_Reads == 2)
+			{
+				Swd6Application.instance.StartCoroutine(Talk());
+				FrameLoop.RunWhileBusy(3000);
+				return null;
+			}
+			return m_Answers.Count > 0 ? m_Answers.Dequeue() : null;
+		}
+
+		IEnumerator Talk()
+		{
+			GameTalk.AddPartner(2, false);
+			yield return GameTalk.CallFight(m_FightId);
+			yield return GameTalk.WaitFightOver();
+			yield return GameTalk.WaitTalkMsg(1, "after the battle");
+		}
+	}
+
+	/// <summary>Battle 664 (no script) on a new game whose input has ended: each round's turn passes to the next.</summary>
+	static FightSceneManager Battle()
+	{
+		GameRun.Play("");
+		Swd6Application.instance.StartCoroutine(GameTalk.CallFight(664));
+		return UI_Fight.Instance.m_FightSceneManager;
+	}
+
+	static void Frames(int count)
+	{
+		for (int i = 0; i < count; i++)
+			FrameLoop.Step();
+	}
+
+	[Fact]
+	public void Battle101RunsFS101ToItsWinAndTheTalkGoesOn()
+	{
+		string output = Fight(101, "1");
+		Assert.Contains("motion: monster 1 plays 617\nmotion: monster 2 plays 613\n", output);
+		Assert.Contains("battle 101: won\n(1): after the battle", output);
+		Assert.Empty(FrameLoop.Errors);
+	}
+
+	[Theory]
+	[InlineData(664, "won", new[] { "1" })]
+	[InlineData(664, "lost", new[] { "3", "2" })]
+	[InlineData(1, "lost", new[] { "3", "1" })]
+	[InlineData(1, "won", new[] { "3", "2" })]
+	[InlineData(101, "lost", new[] { "2" })]
+	[InlineData(169, "lost", new[] { "1" })]
+	[InlineData(43, "won", new[] { "1" })]
+	public void TheScriptOrTheTypedAnswerDecidesTheOutcome(int fightId, string outcome, string[] answers)
+	{
+		string output = Fight(fightId, answers);
+		Assert.Contains("battle " + fightId + ": " + outcome + "\n(1): after the battle", output);
+		Assert.Empty(FrameLoop.Errors);
+	}
+
+	[Theory]
+	[InlineData(1, false, true)]
+	[InlineData(1, true, true)]
+	[InlineData(0, false, false)]
+	public void ASideWithNoOneStandingEndsTheBattle(int roleType, bool escape, bool won)
+	{
+		FightSceneManager fight = Battle();
+		int count = roleType == 0 ? fight.m_PartyRoles.Count : fight.m_Monsters.Count;
+		for (int i = 0; i < count; i++)
+		{
+			if (escape)
+				FightTalk.Escape(roleType, i);
+			else
+				FightTalk.Dead(roleType, i);
+		}
+		Frames(2);
+		Assert.True(fight.m_Over);
+		Assert.Equal(won, fight.m_Win);
+	}
+
+	[Fact]
+	public void WaitRoundEndsOnlyOnceTheRoundHasBegun()
+	{
+		Battle();
+		bool done = false;
+		Swd6Application.instance.StartCoroutine(Then(FightTalk.WaitRound(2), () => done = true));
+		for (int i = 0; i < 300 && FightTalk.GetCurrentRound() < 2; i++)
+		{
+			Assert.False(done);
+			FrameLoop.Step();
+		}
+		Frames(2);
+		Assert.True(done);
+	}
+
+	static IEnumerator Then(IEnumerator wait, Action then)
+	{
+		yield return wait;
+		then();
+	}
+
+	[Fact]
+	public void SuspendHoldsTheRoundsAndResumeReleasesThem()
+	{
+		Battle();
+		FightTalk.Suspend();
+		Frames(300);
+		Assert.Equal(1, FightTalk.GetCurrentRound());
+		FightTalk.Resume();
+		Frames(70);
+		Assert.Equal(2, FightTalk.GetCurrentRound());
+	}
+
+	[Theory]
+	[InlineData(0)]
+	[InlineData(1)]
+	public void HPMPAndAPSettersEachSetTheirOwnValue(int roleType)
+	{
+		Battle();
+		FightTalk.SetHP(roleType, 0, 11);
+		FightTalk.SetMP(roleType, 0, 22);
+		FightTalk.SetAP(roleType, 0, 33);
+		Assert.Equal(new[] { 11, 22, 33 }, new[] { FightTalk.GetHP(roleType, 0), FightTalk.GetMP(roleType, 0), FightTalk.GetAP(roleType, 0) });
+	}
+}
