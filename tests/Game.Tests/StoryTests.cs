@@ -42,7 +42,7 @@ public class StoryTests
 		Console.SetOut(output);
 		try
 		{
-			Program.Run(new StringReader("\nEggE00001\n"), true);
+			Program.Run(new StringReader(string.Join("\n", GameRun.Lines(GameRun.NewGame, "EggE00001")) + "\n"), true);
 		}
 		finally
 		{

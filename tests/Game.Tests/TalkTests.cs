@@ -23,7 +23,7 @@ public class TalkTests
 	[Fact]
 	public void NewGameGivesItemsMoneyFlagAndNameThenAsksForTheFirstStory()
 	{
-		string output = GameRun.Play("Ling");
+		string output = GameRun.PlayFromStart("Ling", "1");
 		Assert.True(GameTalk.CheckItem(1301, 3));
 		Assert.False(GameTalk.CheckItem(1301, 4));
 		Assert.Equal(500, Data.m_Money);
