@@ -2,4 +2,10 @@
 public class PlayerController
 {
 	public bool EnterTalk;
+
+	/// <summary>The 3D field is not rebuilt: the player never leaves the ground.</summary>
+	public bool IsJump()
+	{
+		return false;
+	}
 }

@@ -11,12 +11,14 @@ public class Swd6Application : MonoBehaviour
 	public bool m_InitializeOK;
 	public GameDataSystem m_GameDataSystem;
 	public ExploreSystem m_ExploreSystem;
+	public GameStateService gameStateService;
 
 	void Awake()
 	{
 		instance = this;
 		m_GameDataSystem = new GameDataSystem();
 		m_ExploreSystem = new ExploreSystem();
+		gameStateService = new GameStateService();
 		gameObject.AddComponent<UI_TalkDialog>();
 		gameObject.AddComponent<UI_UserGuide>();
 		m_InitializeOK = true;

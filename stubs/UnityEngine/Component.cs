@@ -35,6 +35,36 @@ namespace UnityEngine
 			}
 		}
 
+		public Renderer renderer
+		{
+			get { return GetComponent<Renderer>(); }
+		}
+
+		public Rigidbody rigidbody
+		{
+			get { return GetComponent<Rigidbody>(); }
+		}
+
+		public Animation animation
+		{
+			get { return GetComponent<Animation>(); }
+		}
+
+		public Component GetComponent(string type)
+		{
+			return m_GameObject.GetComponent(type);
+		}
+
+		public Component[] GetComponentsInChildren(Type t)
+		{
+			return m_GameObject.GetComponentsInChildren(t, false).ToArray();
+		}
+
+		public T[] GetComponentsInChildren<T>() where T : Component
+		{
+			return m_GameObject.GetComponentsInChildren<T>();
+		}
+
 		public T GetComponent<T>() where T : Component
 		{
 			return m_GameObject.GetComponent<T>();

@@ -21,6 +21,17 @@ namespace UnityEngine
 		static readonly HashSet<Component> s_Started = new HashSet<Component>();
 		static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
 		static readonly List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
+		/// <summary>Components whose Awake has run: one added to an inactive object wakes when the object is switched on.</summary>
+		static readonly HashSet<Component> s_Awoken = new HashSet<Component>();
+		static readonly List<Invocation> s_Invokes = new List<Invocation>();
+
+		/// <summary>A method a behaviour asked to be called by name after a delay (MonoBehaviour.Invoke).</summary>
+		sealed class Invocation
+		{
+			internal MonoBehaviour m_Owner;
+			internal string m_Method;
+			internal float m_Time;
+		}
 
 		/// <summary>Exceptions thrown by scripts; the engine logs them and goes on, and so does the loop.</summary>
 		public static readonly List<Exception> Errors = new List<Exception>();
@@ -46,6 +57,8 @@ namespace UnityEngine
 			s_Started.Clear();
 			s_Coroutines.Clear();
 			s_Destroys.Clear();
+			s_Awoken.Clear();
+			s_Invokes.Clear();
 			Errors.Clear();
 			s_Time = 0f;
 			s_Frame = 0;
@@ -64,17 +77,56 @@ namespace UnityEngine
 		internal static void Added(Component c)
 		{
 			s_Components.Add(c);
+			if (c.m_GameObject.m_Active)
+				Wake(c);
+		}
+
+		static void Wake(Component c)
+		{
+			s_Awoken.Add(c);
 			Call(c, "Awake");
 			if (IsLive(c))
 				Call(c, "OnEnable");
+		}
+
+		/// <summary>An object switched on wakes what has not woken and enables the rest; switched off, it disables them.</summary>
+		internal static void ActiveChanged(GameObject go)
+		{
+			foreach (Component c in go.m_Components.ToArray())
+			{
+				if (!s_Components.Contains(c))
+					continue;
+				if (!go.m_Active)
+				{
+					Behaviour b = c as Behaviour;
+					if (s_Awoken.Contains(c) && (b == null || b.enabled))
+						Call(c, "OnDisable");
+				}
+				else if (!s_Awoken.Contains(c))
+					Wake(c);
+				else if (IsLive(c))
+					Call(c, "OnEnable");
+			}
+		}
+
+		internal static void Invoke(MonoBehaviour owner, string method, float time)
+		{
+			s_Invokes.Add(new Invocation { m_Owner = owner, m_Method = method, m_Time = s_Time + time });
+		}
+
+		internal static void CancelInvoke(MonoBehaviour owner)
+		{
+			s_Invokes.RemoveAll(i => ReferenceEquals(i.m_Owner, owner));
 		}
 
 		internal static void Removed(Component c)
 		{
 			if (IsLive(c))
 				Call(c, "OnDisable");
-			Call(c, "OnDestroy");
+			if (s_Awoken.Remove(c))
+				Call(c, "OnDestroy");
 			s_Components.Remove(c);
+			s_Invokes.RemoveAll(i => ReferenceEquals(i.m_Owner, c));
 			MonoBehaviour mb = c as MonoBehaviour;
 			if (mb != null)
 				StopCoroutines(mb);
@@ -253,6 +305,11 @@ namespace UnityEngine
 					Finish(c);
 				else if (Ready(c))
 					Resume(c);
+			}
+			foreach (Invocation i in s_Invokes.ToArray())
+			{
+				if (i.m_Time <= s_Time + 0.0001f && s_Invokes.Remove(i))
+					Call(i.m_Owner, i.m_Method);
 			}
 			foreach (Component c in s_Components.ToArray())
 			{

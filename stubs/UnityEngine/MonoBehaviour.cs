@@ -16,5 +16,16 @@ namespace UnityEngine
 		{
 			FrameLoop.StopCoroutines(this);
 		}
+
+		/// <summary>Calls the named method of this script after time simulated seconds.</summary>
+		public void Invoke(string methodName, float time)
+		{
+			FrameLoop.Invoke(this, methodName, time);
+		}
+
+		public void CancelInvoke()
+		{
+			FrameLoop.CancelInvoke(this);
+		}
 	}
 }

@@ -60,6 +60,26 @@ namespace UnityEngine
 				FrameLoop.ScheduleDestroy(obj, t);
 		}
 
+		/// <summary>A copy: a GameObject is copied into the scene with its components and children.</summary>
+		public static Object Instantiate(Object original)
+		{
+			GameObject go = original as GameObject;
+			if (go == null)
+				return original.Duplicate();
+			GameObject copy = go.Copy(null);
+			if (go.m_PlaysAs != null)
+				Console.Out.WriteLine(go.m_PlaysAs + ": " + go.name);
+			return copy;
+		}
+
+		/// <summary>A field-by-field copy; kinds that own other objects copy those too.</summary>
+		internal virtual Object Duplicate()
+		{
+			Object copy = (Object)MemberwiseClone();
+			copy.m_Destroyed = false;
+			return copy;
+		}
+
 		/// <summary>What destroying does to this kind of object; the loop calls it.</summary>
 		internal virtual void DestroyNow()
 		{

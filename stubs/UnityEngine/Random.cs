@@ -10,5 +10,11 @@ namespace UnityEngine
 		{
 			return max <= min ? min : s_Random.Next(min, max);
 		}
+
+		/// <summary>The float form may give either end, as the engine's does.</summary>
+		public static float Range(float min, float max)
+		{
+			return min + (float)s_Random.NextDouble() * (max - min);
+		}
 	}
 }

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>Makes effects by name: a copy of the prefab under Effects/ in the Resources folder, as the animation events load them.</summary>
+public static class EffectGenerator
+{
+	public static GameObject CreateEffectGameObject(string effectName)
+	{
+		Object prefab = Resources.Load("Effects/" + effectName);
+		if (prefab == null)
+			return null;
+		return Object.Instantiate(prefab) as GameObject;
+	}
+}

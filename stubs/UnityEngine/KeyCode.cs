@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine's KeyCode: the keys scripts ask for.
+namespace UnityEngine
+{
+	public enum KeyCode
+	{
+		Space = 32,
+	}
+}
