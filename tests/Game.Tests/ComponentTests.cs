@@ -1,0 +1,386 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Scene components under the engine stand-in's frame loop. Scenes are not written, so each test
+/// sets up what the scene would give the component (its objects, inspector values) after the
+/// program's start, then delivers the player's trigger messages as the engine would.
+/// </summary>
+public class ComponentTests
+{
+	/// <summary>A fresh start scene (the program's start on no actions).</summary>
+	static void NewScene()
+	{
+		GameRun.Play("");
+	}
+
+	/// <summary>What the scene printed while the action ran.</summary>
+	static string Output(Action action)
+	{
+		TextWriter console = Console.Out;
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
+		try
+		{
+			action();
+		}
+		finally
+		{
+			Console.SetOut(console);
+		}
+		return output.ToString();
+	}
+
+	static void Frames(int count)
+	{
+		for (int i = 0; i < count; i++)
+			FrameLoop.Step();
+	}
+
+	static Collider Player
+	{
+		get { return GameObject.FindWithTag("Player").GetComponent<Collider>(); }
+	}
+
+	static Animation Animated(string name, params string[] clips)
+	{
+		Animation animation = new GameObject(name).AddComponent<Animation>();
+		foreach (string clipName in clips)
+			animation.AddClip(new AnimationClip { name = clipName, length = 2f }, clipName);
+		return animation;
+	}
+
+	static T Place<T>(string name) where T : Component
+	{
+		return new GameObject(name).AddComponent<T>();
+	}
+
+	[Fact]
+	public void TriggerZonePlaysItsEnterAndExitClipsOnce()
+	{
+		NewScene();
+		M_AnimationTrigger zone = Place<M_AnimationTrigger>("zone");
+		zone.m_AnimationObject = Animated("door", "open", "close");
+		Frames(1);
+		string output = Output(() =>
+		{
+			FrameLoop.Call(zone, "OnTriggerEnter", Player);
+			FrameLoop.Call(zone, "OnTriggerExit", Player);
+			FrameLoop.Call(zone, "OnTriggerEnter", Player);
+		});
+		Assert.Equal("animation: door plays open\nanimation: door plays close\n", output.Replace("\r", ""));
+		Assert.True(zone.rigidbody.isKinematic);
+		Assert.Empty(FrameLoop.Errors);
+	}
+
+	static string Lines(params string[] lines)
+	{
+		return string.Join("\n", lines) + "\n";
+	}
+
+	/// <summary>A component whose inspector values are set before it wakes, as a scene's are.</summary>
+	static T Inactive<T>(string name, out GameObject go) where T : Component
+	{
+		go = new GameObject(name);
+		go.active = false;
+		return go.AddComponent<T>();
+	}
+
+	[Fact]
+	public void PauseZoneHoldsTheClipWhileThePlayerIsInside()
+	{
+		NewScene();
+		Animation mill = Animated("mill", "turn");
+		mill.clip = mill["turn"].clip;
+		GameObject zoneObject;
+		M_AnimationTriggerPause zone = Inactive<M_AnimationTriggerPause>("zone", out zoneObject);
+		zone.m_IsLoop = true;
+		zone.m_AnimationObject = mill;
+		string output = Output(() =>
+		{
+			zoneObject.active = true;
+			Frames(1);
+			FrameLoop.Call(zone, "OnTriggerEnter", Player);
+			Frames(90);
+			FrameLoop.Call(zone, "OnTriggerExit", Player);
+		});
+		Assert.Equal(Lines("scene: zone enabled", "animation: mill plays turn", "animation: mill pauses turn", "animation: mill resumes turn"), output);
+		Assert.True(mill.isPlaying);
+	}
+
+	[Fact]
+	public void RewindZonesPlayForwardUpAndBackwardDown()
+	{
+		NewScene();
+		M_RewindAnimationController gate = Place<M_RewindAnimationController>("gate");
+		gate.m_Animation = Animated("gate", "step0", "step1");
+		gate.m_Clips = new List<AnimationClip> { gate.m_Animation["step0"].clip, gate.m_Animation["step1"].clip };
+		gate.maxNumber = 1;
+		M_RewindAnimationTrigger up = Place<M_RewindAnimationTrigger>("up");
+		M_RewindAnimationTrigger down = Place<M_RewindAnimationTrigger>("down");
+		up.m_Number = 1;
+		up.m_RewindAnimationController = down.m_RewindAnimationController = gate;
+		Frames(1);
+		string output = Output(() =>
+		{
+			FrameLoop.Call(up, "OnTriggerEnter", Player);
+			Frames(30);
+			FrameLoop.Call(down, "OnTriggerEnter", Player);
+		});
+		Assert.Equal(Lines("animation: gate plays step1", "animation: gate plays step0 backward"), output);
+		Assert.Equal(-1f, gate.m_Animation["step0"].speed);
+	}
+
+	[Fact]
+	public void EnableZoneSwitchesItsObjectsAfterTheirDelays()
+	{
+		NewScene();
+		GameObject lamp = new GameObject("lamp");
+		new GameObject("bulb").transform.parent = lamp.transform;
+		lamp.SetActiveRecursively(false);
+		M_Trigger_Enable zone = Place<M_Trigger_Enable>("zone");
+		zone.m_GameObjects = new[] { lamp };
+		zone.m_EnterAction = M_Trigger_Enable.Enum_Active.Enable;
+		zone.m_EnterActionTime = 1f;
+		zone.m_ExitAction = M_Trigger_Enable.Enum_Active.Disable;
+		string output = Output(() =>
+		{
+			FrameLoop.Call(zone, "OnTriggerEnter", Player);
+			Frames(29);
+			Assert.Null(GameObject.Find("bulb"));
+			Frames(2);
+			Assert.NotNull(GameObject.Find("bulb"));
+			FrameLoop.Call(zone, "OnTriggerExit", Player);
+			Frames(1);
+		});
+		Assert.Equal(Lines("scene: lamp enabled", "scene: lamp disabled"), output);
+		Assert.False(lamp.active);
+	}
+
+	[Fact]
+	public void LightFlickersWithinItsRange()
+	{
+		NewScene();
+		GameObject lamp = new GameObject("lamp");
+		Light light = lamp.AddComponent<Light>();
+		M_LightController flicker = lamp.AddComponent<M_LightController>();
+		flicker.m_IntensityMin = 0.2f;
+		flicker.m_IntensityMax = 0.4f;
+		flicker.m_TwinkleTimeMin = 0.1f;
+		flicker.m_TwinkleTimeMax = 0.2f;
+		HashSet<float> seen = new HashSet<float>();
+		for (int i = 0; i < 60; i++)
+		{
+			FrameLoop.Step();
+			Assert.InRange(light.intensity, 0.2f, 0.4f);
+			seen.Add(light.intensity);
+		}
+		Assert.InRange(seen.Count, 10, 21);
+		Assert.Empty(FrameLoop.Errors);
+	}
+
+	[Fact]
+	public void UVScrollerAndGifMoveTheirOffsetsOverTime()
+	{
+		NewScene();
+		GameObject water = new GameObject("water");
+		water.AddComponent<MeshRenderer>();
+		M_BumpMapUVScroller scroller = water.AddComponent<M_BumpMapUVScroller>();
+		scroller.m_HorizontalSpeed = 0.2f;
+		GameObject sign = new GameObject("sign");
+		sign.AddComponent<MeshRenderer>();
+		sign.AddComponent<M_GIFfast>();
+		Frames(5);
+		Vector2 tile = sign.renderer.material.GetTextureOffset("_MainTex");
+		Assert.Equal(0.25f, tile.x, 3);
+		Assert.Equal(0.5f, tile.y, 3);
+		Vector2 before = water.renderer.material.GetTextureOffset("_BumpMap");
+		Frames(30);
+		Vector2 after = water.renderer.material.GetTextureOffset("_BumpMap");
+		Assert.Equal(0.2f, after.x - before.x, 3);
+		Assert.Equal(0.1f, after.y - before.y, 3);
+	}
+
+	[Fact]
+	public void GifWithoutLoopStopsOnItsLastTile()
+	{
+		NewScene();
+		GameObject sign = new GameObject("sign");
+		sign.AddComponent<MeshRenderer>();
+		sign.AddComponent<M_GIFfast>().m_DelaySecond = 0.1f;
+		Frames(90);
+		Vector2 tile = sign.renderer.material.GetTextureOffset("_MainTex");
+		Assert.Equal(0.75f, tile.x, 3);
+		Assert.Equal(0f, tile.y, 3);
+	}
+
+	static Mesh Triangle()
+	{
+		Mesh mesh = new Mesh();
+		mesh.vertices = new[] { new Vector3(0f, 0f, 0f), new Vector3(1f, 0f, 0f), new Vector3(0f, 1f, 0f) };
+		mesh.triangles = new[] { 0, 1, 2 };
+		return mesh;
+	}
+
+	static MeshRenderer Child(GameObject parent, string name, Vector3 localPosition, float scale, Material material)
+	{
+		GameObject child = new GameObject(name);
+		child.transform.parent = parent.transform;
+		child.transform.localPosition = localPosition;
+		child.transform.localScale = Vector3.one * scale;
+		child.AddComponent<MeshFilter>().sharedMesh = Triangle();
+		MeshRenderer renderer = child.AddComponent<MeshRenderer>();
+		renderer.sharedMaterials = new[] { material };
+		return renderer;
+	}
+
+	[Fact]
+	public void TwoChildMeshesCombineIntoOneInTheParentsSpace()
+	{
+		NewScene();
+		GameObject parent = new GameObject("rocks");
+		Material stone = new Material((Shader)null);
+		MeshRenderer a = Child(parent, "a", new Vector3(1f, 0f, 0f), 1f, stone);
+		MeshRenderer b = Child(parent, "b", new Vector3(0f, 2f, 0f), 2f, stone);
+		parent.transform.position = new Vector3(10f, 0f, 0f);
+		parent.transform.rotation = new Quaternion(0f, 0.7071068f, 0f, 0.7071068f);
+		parent.AddComponent<M_CombineChildren>().Combine();
+		Mesh combined = parent.GetComponent<MeshFilter>().sharedMesh;
+		Vector3[] expected = { new Vector3(1, 0, 0), new Vector3(2, 0, 0), new Vector3(1, 1, 0), new Vector3(0, 2, 0), new Vector3(2, 2, 0), new Vector3(0, 4, 0) };
+		Assert.Equal(expected.Length, combined.vertexCount);
+		for (int i = 0; i < expected.Length; i++)
+			Assert.True(Vector3.Distance(expected[i], combined.vertices[i]) < 1e-4f, i + ": " + combined.vertices[i]);
+		Assert.Equal(new[] { 0, 1, 2, 3, 4, 5 }, combined.GetTriangles(0));
+		Assert.False(a.enabled || b.enabled);
+		Assert.True(parent.renderer.enabled);
+		Assert.Same(stone, parent.renderer.sharedMaterials[0]);
+	}
+
+	[Fact]
+	public void FlyCamFliesAlongTheWaypointsAndStops()
+	{
+		NewScene();
+		GameObject path = new GameObject("path");
+		new GameObject("p1").transform.parent = path.transform;
+		new GameObject("p2").transform.parent = path.transform;
+		GameObject.Find("p1").transform.position = new Vector3(0f, 0f, 5f);
+		GameObject.Find("p2").transform.position = new Vector3(0f, 0f, 10f);
+		path.AddComponent<WaypointCam>();
+		FlyCam cam = Place<FlyCam>("flycam");
+		cam.transform.position = new Vector3(0f, 0f, -5f);
+		Frames(60);
+		Vector3 end = cam.transform.position;
+		Assert.InRange(end.z, 9.8f, 10.4f);
+		Frames(30);
+		Assert.Equal(end.z, cam.transform.position.z);
+	}
+
+	[Fact]
+	public void StoryCamerasGetTheMainCamerasEnabledEffects()
+	{
+		NewScene();
+		GameObject main = new GameObject("Main Camera");
+		main.AddComponent<Camera>().hdr = true;
+		main.AddComponent<Tonemapping>().exposureAdjustment = 1.5f;
+		main.AddComponent<GlobalFog>().enabled = false;
+		GameObject plain = new GameObject("story1");
+		GameObject own = new GameObject("story2");
+		foreach (GameObject story in new[] { plain, own })
+		{
+			story.tag = "StoryCamera";
+			story.AddComponent<Camera>();
+		}
+		own.AddComponent<Tonemapping>().exposureAdjustment = 0.5f;
+		Place<StoryImageEffectManager>("effects");
+		Frames(1);
+		Assert.True(plain.camera.hdr && own.camera.hdr);
+		Assert.Equal(1.5f, plain.GetComponent<Tonemapping>().exposureAdjustment);
+		Assert.Equal(0.5f, own.GetComponent<Tonemapping>().exposureAdjustment);
+		Assert.Null(plain.GetComponent<GlobalFog>());
+	}
+
+	[Fact]
+	public void GhostEyeTurnsTheMainCameraGreyASecondAfterTheSkillKey()
+	{
+		NewScene();
+		GameTalk.StartTalk(false);
+		new GameObject("Main Camera").AddComponent<Camera>();
+		Place<M_SceneController>("scene");
+		Frames(1);
+		string output = Output(() =>
+		{
+			Input.Press("KA_SENDSKILL");
+			Frames(29);
+			Console.Out.WriteLine("-");
+			Frames(4);
+			Input.Press("KA_SENDSKILL");
+			Frames(1);
+		});
+		Assert.Equal(Lines("skill: ghost eye", "-", "camera: Main Camera turns grey", "skill: ends", "camera: Main Camera turns back to colour"), output);
+	}
+
+	[Theory]
+	[InlineData(ePlayerID.SkyDome, "skill: dispel")]
+	[InlineData(ePlayerID.Rain, "skill: shoot")]
+	public void OtherHeroesUseTheirFieldSkillOnce(ePlayerID hero, string line)
+	{
+		NewScene();
+		GameTalk.StartTalk(false);
+		Swd6Application.instance.m_GameDataSystem.m_PlayerID = (int)hero;
+		Place<M_SceneController>("scene");
+		Frames(1);
+		string output = Output(() =>
+		{
+			Input.Press("KA_SENDSKILL");
+			Frames(40);
+		});
+		Assert.Equal(Lines(line), output);
+	}
+
+	[Fact]
+	public void SoundAndEffectPlayersPlayAtTheirObject()
+	{
+		NewScene();
+		M_PlaySound player = Place<M_PlaySound>("bell tower");
+		player.transform.position = new Vector3(3f, 0f, 0f);
+		string output = Output(() =>
+		{
+			player.PlaySound("bell");
+			player.PlayEffect("spark");
+		});
+		Assert.Equal(Lines("sound: bell", "effect: spark"), output);
+		Assert.Equal(3f, GameObject.Find("spark(Clone)").transform.position.x);
+	}
+
+	[Fact]
+	public void AnimationEventsSpawnTheHoldersEffectsAndSounds()
+	{
+		NewScene();
+		AnimationEffectEventHolder effects = new AnimationEffectEventHolder();
+		effects.content.Add(new AnimationEffectEvent { clipName = "attack" });
+		effects.content[0].effectEvents.Add(new EffectEvent { isAttached = true });
+		effects.content[0].effectEvents[0].effects.Add(new Effect { effectName = "fire", lifeTime = 1f });
+		AnimationMusicEventHolder sounds = new AnimationMusicEventHolder();
+		sounds.content.Add(new AnimationMusicEvent { clipName = "attack" });
+		sounds.content[0].musicEvents.Add(new MusicEvent());
+		sounds.content[0].musicEvents[0].musics.Add(new Music { musicName = "roar" });
+		Resources.Place("CharacterAnimationEventHolder/hero_Effect", effects);
+		Resources.Place("CharacterAnimationEventHolder/hero_Music", sounds);
+		Animation hero = Animated("hero", "attack");
+		hero.clip = hero["attack"].clip;
+		M_AnimationEventSetting events = hero.gameObject.AddComponent<M_AnimationEventSetting>();
+		Frames(1);
+		string output = Output(() =>
+		{
+			events.playEffect(0);
+			events.playMusic(0);
+		});
+		Assert.Equal(Lines("effect: fire", "sound: roar"), output);
+		Assert.Same(hero.transform, GameObject.Find("fire(Clone)").transform.parent);
+		Frames(31);
+		Assert.Null(GameObject.Find("fire(Clone)"));
+	}
+}
