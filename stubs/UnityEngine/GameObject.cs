@@ -267,6 +267,8 @@ namespace UnityEngine
 
 		internal override void DestroyNow()
 		{
+			if (m_Destroyed)
+				return;
 			foreach (Transform child in m_Transform.m_Children.ToArray())
 				child.gameObject.DestroyNow();
 			if (m_Transform.parent != null)

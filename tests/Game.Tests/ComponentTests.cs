@@ -383,4 +383,227 @@ public class ComponentTests
 		Frames(31);
 		Assert.Null(GameObject.Find("fire(Clone)"));
 	}
+
+	[Fact]
+	public void SwitchZoneAlternatesItsTwoClips()
+	{
+		NewScene();
+		Animation bridge = Animated("bridge", "up", "down");
+		M_AnimationTriggerSwitch zone = Place<M_AnimationTriggerSwitch>("zone");
+		zone.m_AnimationObject = bridge;
+		zone.m_EnterAnimation1 = bridge["up"].clip;
+		zone.m_EnterAnimation2 = bridge["down"].clip;
+		Frames(1);
+		string output = Output(() =>
+		{
+			for (int i = 0; i < 3; i++)
+				FrameLoop.Call(zone, "OnTriggerEnter", Player);
+		});
+		Assert.Equal(Lines("animation: bridge plays up", "animation: bridge plays down", "animation: bridge plays up"), output);
+	}
+
+	static M_AnimationTrigger_Open Chest(Vector3 position)
+	{
+		Animation lid = Animated("lid", "open");
+		M_AnimationTrigger_Open chest = Place<M_AnimationTrigger_Open>("chest");
+		chest.transform.position = position;
+		chest.m_AnimationObject = lid;
+		chest.m_OpenAnimation = lid["open"].clip;
+		Frames(1);
+		return chest;
+	}
+
+	[Fact]
+	public void SpaceInsideTheOpenZoneOpensItAndEntersTheTalk()
+	{
+		NewScene();
+		M_AnimationTrigger_Open chest = Chest(Vector3.zero);
+		PlayerController controller = Swd6Application.instance.m_ExploreSystem.PlayerController;
+		string output = Output(() =>
+		{
+			FrameLoop.Call(chest, "OnTriggerStay", Player);
+			Input.Press("Space");
+			FrameLoop.Call(chest, "OnTriggerStay", Player);
+		});
+		Assert.Equal(Lines("animation: lid plays open", "scene: chest disabled"), output);
+		Assert.True(controller.EnterTalk);
+		FrameLoop.Call(chest, "OnTriggerExit", Player);
+		Assert.False(controller.EnterTalk);
+	}
+
+	[Theory]
+	[InlineData(30f, "")]
+	[InlineData(10f, "animation: lid plays open\nscene: chest disabled\n")]
+	public void AClickOpensTheChestOnlyWithinReachOfThePlayer(float x, string expected)
+	{
+		NewScene();
+		M_AnimationTrigger_Open chest = Chest(new Vector3(x, 0f, 0f));
+		Assert.Equal(expected, Output(() => FrameLoop.Call(chest, "OnMouseDown")));
+	}
+
+	[Fact]
+	public void RigidbodyZoneLetsItsObjectsFallAndPlaysItsSoundLater()
+	{
+		NewScene();
+		GameObject rock = new GameObject("rock");
+		Rigidbody body = rock.AddComponent<Rigidbody>();
+		body.isKinematic = true;
+		body.useGravity = false;
+		Collider collider = rock.AddComponent<Collider>();
+		MeshRenderer renderer = rock.AddComponent<MeshRenderer>();
+		M_RigidbodyTrigger zone = Place<M_RigidbodyTrigger>("slope");
+		zone.m_UseGravity = zone.m_IsTrigger = true;
+		zone.m_Rigidbodys = new[] { body };
+		zone.m_Colliders = new[] { collider };
+		zone.m_Renderers = new Renderer[] { renderer };
+		zone.m_SoundName = "rumble";
+		zone.m_SoundDelayTime = 0.5f;
+		Frames(1);
+		string output = Output(() =>
+		{
+			FrameLoop.Call(zone, "OnTriggerEnter", Player);
+			Frames(14);
+			Console.Out.WriteLine("-");
+			Frames(2);
+		});
+		Assert.Equal(Lines("-", "sound: rumble"), output);
+		Assert.True(body.useGravity && !body.isKinematic && collider.isTrigger && !renderer.enabled);
+	}
+
+	static Rigidbody Body(string name, Vector3 position)
+	{
+		GameObject go = new GameObject(name);
+		go.transform.position = position;
+		go.AddComponent<Collider>();
+		return go.AddComponent<Rigidbody>();
+	}
+
+	[Fact]
+	public void ExplosionPushesOnlyLooseBodiesInItsRadius()
+	{
+		NewScene();
+		Rigidbody near = Body("near", new Vector3(2f, 0f, 0f));
+		Rigidbody far = Body("far", new Vector3(20f, 0f, 0f));
+		Rigidbody fixedBody = Body("fixed", new Vector3(-2f, 0f, 0f));
+		fixedBody.isKinematic = true;
+		Place<M_AddExplosionForce>("bomb");
+		Frames(1);
+		Assert.True(near.velocity.x > 0f && near.velocity.y > 0f);
+		Assert.Equal(0f, far.velocity.magnitude);
+		Assert.Equal(0f, fixedBody.velocity.magnitude);
+	}
+
+	[Fact]
+	public void RagdollSpawnsItsEffectsAtTheBoneAndOnTheGroundThenGoes()
+	{
+		NewScene();
+		GameObject ground = new GameObject("ground");
+		ground.AddComponent<Collider>();
+		ground.transform.position = new Vector3(5f, -1f, 0f);
+		ground.transform.localScale = new Vector3(10f, 0.2f, 10f);
+		GameObject ragdoll = new GameObject("ragdoll");
+		ragdoll.transform.position = new Vector3(5f, 3f, 0f);
+		GameObject bone = new GameObject("1012");
+		bone.transform.parent = ragdoll.transform;
+		bone.transform.position = new Vector3(5f, 2f, 0f);
+		M_RagdollController controller = ragdoll.AddComponent<M_RagdollController>();
+		controller.m_ForcePoint = ragdoll.AddComponent<Rigidbody>();
+		controller.UpForce = 30;
+		string output = Output(() => Frames(80));
+		Assert.Equal(Lines("effect: common_18_repulse", "effect: common_18_repulse01"), output);
+		Assert.Equal(2f, GameObject.Find("common_18_repulse(Clone)").transform.position.y, 3);
+		Assert.Equal(-0.9f, GameObject.Find("common_18_repulse01(Clone)").transform.position.y, 3);
+		Assert.True(controller.m_ForcePoint.velocity.y > 0f);
+		Assert.Null(GameObject.Find("ragdoll"));
+	}
+
+	[Fact]
+	public void HitEffectWithoutLifetimeGoesWhenItsAnimationEnds()
+	{
+		NewScene();
+		Animation hit = Animated("hit", "burst");
+		hit.clip = hit["burst"].clip;
+		hit.transform.rotation = new Quaternion(0f, 0.7071068f, 0f, 0.7071068f);
+		M_DestroyHitEffect effect = hit.gameObject.AddComponent<M_DestroyHitEffect>();
+		effect.m_LifeTime = 0f;
+		effect.m_StartPosition = new Vector3(0f, 0f, 1f);
+		Frames(50);
+		Assert.Equal(1f, hit.transform.position.x, 3);
+		Assert.NotNull(GameObject.Find("hit"));
+		Frames(20);
+		Assert.Null(GameObject.Find("hit"));
+	}
+
+	[Fact]
+	public void EmittersFollowTheIdleClip()
+	{
+		NewScene();
+		Animation torch = Animated("torch", "idle");
+		new GameObject("flame").AddComponent<ParticleEmitter>().transform.parent = torch.transform;
+		torch.gameObject.AddComponent<ParticleEmitterContrller>();
+		Frames(1);
+		string output = Output(() =>
+		{
+			torch.Play("idle");
+			Frames(70);
+			torch.Play("idle");
+			Frames(1);
+		});
+		Assert.Equal(Lines("animation: torch plays idle", "effect: flame stops emitting", "animation: torch plays idle", "effect: flame emits"), output);
+	}
+
+	[Theory]
+	[InlineData(0f, 1f)]
+	[InlineData(45f, 0.482f)]
+	[InlineData(90f, 0f)]
+	public void CardFadesAsTheCameraLinesUpWithItsSide(float turn, float alpha)
+	{
+		NewScene();
+		GameObject camera = new GameObject("Main Camera");
+		camera.tag = "MainCamera";
+		camera.AddComponent<Camera>();
+		GameObject card = new GameObject("card");
+		card.transform.position = new Vector3(0f, 3f, 5f);
+		double half = turn * Math.PI / 360;
+		card.transform.rotation = new Quaternion(0f, (float)Math.Sin(half), 0f, (float)Math.Cos(half));
+		card.AddComponent<MeshRenderer>().material.SetColor("_TintColor", new Color(0.5f, 0.5f, 0.5f, 1f));
+		card.AddComponent<AlphaWhenCameraVertical>();
+		Frames(1);
+		Color color = card.renderer.material.GetColor("_TintColor");
+		Assert.Equal(alpha, color.a, 3);
+		Assert.Equal(0.5f, color.r);
+	}
+
+	[Fact]
+	public void LookToolsTurnTowardTheirTarget()
+	{
+		NewScene();
+		Transform target = new GameObject("target").transform;
+		target.position = new Vector3(3f, 0f, 0f);
+		LookTargetTool tool = Place<LookTargetTool>("tool");
+		tool.m_Target = target;
+		M_LookAtTarget looker = Place<M_LookAtTarget>("looker");
+		looker.transform.position = new Vector3(3f, 0f, 4f);
+		looker.setTarget(target);
+		Frames(1);
+		Assert.Equal(1f, tool.transform.forward.x, 3);
+		Assert.Equal(-1f, looker.transform.forward.z, 3);
+	}
+
+	[Fact]
+	public void WindSettingsAreClampedIntoEveryChildMaterial()
+	{
+		NewScene();
+		M_WindDirection wind = Place<M_WindDirection>("grass");
+		GameObject blade = new GameObject("blade");
+		blade.transform.parent = wind.transform;
+		blade.AddComponent<MeshRenderer>();
+		wind._WindForce = 3f;
+		wind._WindX = -0.5f;
+		Frames(1);
+		Material material = blade.renderer.material;
+		Assert.Equal(1.5f, material.GetFloat("_WindForce"));
+		Assert.Equal(-0.5f, material.GetFloat("_WindX"));
+		Assert.Equal(0.8f, material.GetFloat("_Speed"));
+	}
 }
