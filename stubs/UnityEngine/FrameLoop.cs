@@ -59,6 +59,7 @@ namespace UnityEngine
 			s_Destroys.Clear();
 			s_Awoken.Clear();
 			s_Invokes.Clear();
+			Input.s_Pressed.Clear();
 			Errors.Clear();
 			s_Time = 0f;
 			s_Frame = 0;

@@ -6,7 +6,7 @@ namespace UnityEngine
 {
 	public sealed class Input
 	{
-		static readonly Dictionary<string, int> s_Pressed = new Dictionary<string, int>();
+		internal static readonly Dictionary<string, int> s_Pressed = new Dictionary<string, int>();
 
 		/// <summary>The key (a KeyCode name) or virtual button of that name goes down in the coming frame.</summary>
 		public static void Press(string name)
