@@ -58,6 +58,19 @@ public class ComponentTests
 		return new GameObject(name).AddComponent<T>();
 	}
 
+	static string Lines(params string[] lines)
+	{
+		return string.Join("\n", lines) + "\n";
+	}
+
+	/// <summary>A component whose inspector values are set before it wakes, as a scene's are.</summary>
+	static T Inactive<T>(string name, out GameObject go) where T : Component
+	{
+		go = new GameObject(name);
+		go.active = false;
+		return go.AddComponent<T>();
+	}
+
 	[Fact]
 	public void TriggerZonePlaysItsEnterAndExitClipsOnce()
 	{
@@ -71,22 +84,9 @@ public class ComponentTests
 			FrameLoop.Call(zone, "OnTriggerExit", Player);
 			FrameLoop.Call(zone, "OnTriggerEnter", Player);
 		});
-		Assert.Equal("animation: door plays open\nanimation: door plays close\n", output.Replace("\r", ""));
+		Assert.Equal(Lines("animation: door plays open", "animation: door plays close"), output);
 		Assert.True(zone.rigidbody.isKinematic);
 		Assert.Empty(FrameLoop.Errors);
-	}
-
-	static string Lines(params string[] lines)
-	{
-		return string.Join("\n", lines) + "\n";
-	}
-
-	/// <summary>A component whose inspector values are set before it wakes, as a scene's are.</summary>
-	static T Inactive<T>(string name, out GameObject go) where T : Component
-	{
-		go = new GameObject(name);
-		go.active = false;
-		return go.AddComponent<T>();
 	}
 
 	[Fact]
