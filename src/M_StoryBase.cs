@@ -931,7 +931,14 @@ public abstract class M_StoryBase : MonoBehaviour
 	/// <summary>Ends the story; exploring goes on where the player is.</summary>
 	protected void BackToExplore()
 	{
-		Do(() => EndStory(", back to exploring"));
+		Do(() => ExploreAgain());
+	}
+
+	/// <summary>Ending back to exploring gives the player control again (callers lock it again where they go on talking).</summary>
+	void ExploreAgain()
+	{
+		EndStory(", back to exploring");
+		GameTalk.StartTalk(false);
 	}
 
 	/// <summary>Ends the story, exploring the story's map from this point.</summary>
@@ -939,7 +946,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	{
 		Do(() =>
 		{
-			EndStory(", back to exploring");
+			ExploreAgain();
 			GameTalk.ChangeRoleMap(GameTalk.PLAYER, m_MapID, x, y, z, dir);
 		});
 	}
@@ -949,7 +956,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	{
 		Do(() =>
 		{
-			EndStory(", back to exploring");
+			ExploreAgain();
 			GameTalk.ChangeMap(mapId, x, y, z, dir);
 		});
 	}

@@ -29,7 +29,8 @@ public class TalkTests
 		Assert.Equal(500, Data.m_Money);
 		Assert.True(GameTalk.GetFlag(1001));
 		Assert.Equal("Ling", Data.GetRoleData(1).BaseRoleData.Name);
-		Assert.Contains("ME11000", output);
+		Assert.Contains("story: ME11000", output);
+		Assert.False(Swd6Application.instance.m_ExploreSystem.LockPlayer);
 		Assert.False(GameObject.Find("Camera").GetComponent<Camera>().enabled);
 		Assert.False(GameObject.Find("Menu Listener").GetComponent<AudioListener>().enabled);
 	}
