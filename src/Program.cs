@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -17,7 +18,8 @@ using UnityEngine;
 /// GameTalk.PlayStory; any other component just runs its Awake, Start and Update. npcId is what
 /// GameTalk.GetNpcID answers during that talk; without it, the number the class name ends with.
 /// An entry that takes a Collider (OnTriggerEnter, OnTriggerExit) gets the player's: the player
-/// walking into or out of the trigger.
+/// walking into or out of the trigger. A static entry (JalvizoByQUARETRA RestartOnTrapDie, the
+/// player dying in a trap) is called as the engine calls it.
 /// While a menu, a question or the naming screen is open, the next line answers it.
 /// </summary>
 public static class Program
@@ -155,8 +157,21 @@ public static class Program
 			FrameLoop.Call(script, entry);
 		else if (FrameLoop.FindMethod(type, entry, 1) != null && FrameLoop.FindMethod(type, entry, 1).GetParameters()[0].ParameterType == typeof(Collider))
 			FrameLoop.Call(script, entry, s_PlayerCollider);
+		else if (type.GetMethod(entry, BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null) != null)
+			StartShared(type.GetMethod(entry, BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null));
 		else
 			Console.Out.WriteLine(className + " has no entry " + entry);
+	}
+
+	/// <summary>
+	/// A static entry (a trap death, a puzzle reset) is called as the engine calls it: a routine
+	/// runs on the application object, as the scripts run such routines, so it needs no instance.
+	/// </summary>
+	static void StartShared(MethodInfo entry)
+	{
+		IEnumerator routine = entry.Invoke(null, null) as IEnumerator;
+		if (routine != null)
+			Swd6Application.instance.StartCoroutine(routine);
 	}
 
 	/// <summary>Runs at least one frame, then frames while something runs, until input is needed and has ended.</summary>
