@@ -20,6 +20,8 @@ public static class GameTalk
 
 	static float s_RoleDirSpeed = 300f;
 	static bool s_QuestAccepted;
+	/// <summary>The quest whose menu is open, 0 when none is.</summary>
+	static int s_QuestMenu;
 	static GameObject s_Story;
 
 	static GameDataSystem Data
@@ -173,14 +175,20 @@ public static class GameTalk
 
 	// Quests.
 
-	/// <summary>Offers the quest; the player's answer is read back by IsGetQuest. The quest is not added here.</summary>
+	/// <summary>
+	/// Offers the quest without waiting: the menu stays open while the caller's next line (the
+	/// question itself) is read, and IsGetQuest takes the player's answer. The quest is not added here.
+	/// </summary>
 	public static void ShowQuestMenu(int questId)
 	{
-		s_QuestAccepted = UI_TalkDialog.Instance.AskYesNo("quest " + questId + ": accept?");
+		s_QuestMenu = questId;
 	}
 
 	public static bool IsGetQuest()
 	{
+		if (s_QuestMenu != 0)
+			s_QuestAccepted = UI_TalkDialog.Instance.AskYesNo("quest " + s_QuestMenu + ": accept?");
+		s_QuestMenu = 0;
 		return s_QuestAccepted;
 	}
 
@@ -518,10 +526,13 @@ public static class GameTalk
 		ChangeRoleMap(roleId, mapId, role.m_Pos.x, role.m_Pos.y, role.m_Pos.z, role.m_Dir);
 	}
 
+	/// <summary>Moves the role on its map; the player is seen to arrive there.</summary>
 	public static void SetRolePos(int roleId, float x, float y, float z)
 	{
 		C_RoleState role = Role(roleId);
 		Data.PlaceRole(roleId, role.m_MapID, new Vector3(x, y, z), role.m_Dir);
+		if (roleId == PLAYER)
+			Show("map: " + role.m_MapID + " at " + new Vector3(x, y, z));
 	}
 
 	public static void GetRolePos(int roleId, out float x, out float y, out float z)
@@ -870,9 +881,13 @@ public static class GameTalk
 		OpenSystem("seven ring");
 	}
 
+	/// <summary>Flag 28 is the one the pot-realm facilities test (MW_Talking, MW_LevUP) and no script sets.</summary>
+	const int PotRealmOpenFlag = 28;
+
 	public static void OpenPotRealmSystem()
 	{
 		OpenSystem("pot realm");
+		Data.FlagON(PotRealmOpenFlag);
 	}
 
 	public static void OpenWeaponBookSystem()
