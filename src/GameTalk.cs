@@ -881,7 +881,7 @@ public static class GameTalk
 		OpenSystem("seven ring");
 	}
 
-	/// <summary>Flag 28 is the one the pot-realm facilities test (MW_Talking, MW_LevUP) and no script sets.</summary>
+	/// <summary>Flag 28 is what the pot-realm scripts test (MW_Talking, MW_LevUP, Egg_MegicEgg) and no script sets.</summary>
 	const int PotRealmOpenFlag = 28;
 
 	public static void OpenPotRealmSystem()
