@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -18,7 +19,8 @@ using iGUI;
 /// GameTalk.PlayStory; any other component just runs its Awake, Start and Update. npcId is what
 /// GameTalk.GetNpcID answers during that talk; without it, the number the class name ends with.
 /// An entry that takes a Collider (OnTriggerEnter, OnTriggerExit) gets the player's: the player
-/// walking into or out of the trigger.
+/// walking into or out of the trigger. A static entry (JalvizoByQUARETRA RestartOnTrapDie, the
+/// player dying in a trap) is called as the engine calls it.
 /// While a menu, a question or the naming screen is open, the next line answers it.
 /// A screen of the GUI add-on (a script holding iGUI elements) gets its elements when placed, as
 /// the GUI editor links them; then &lt;Screen&gt; &lt;element&gt; clicks that element and
@@ -161,12 +163,25 @@ public static class Program
 			FrameLoop.Call(script, entry);
 		else if (FrameLoop.FindMethod(type, entry, 1) != null && FrameLoop.FindMethod(type, entry, 1).GetParameters()[0].ParameterType == typeof(Collider))
 			FrameLoop.Call(script, entry, s_PlayerCollider);
+		else if (type.GetMethod(entry, BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null) != null)
+			StartShared(type.GetMethod(entry, BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null));
 		else if (FrameLoop.FindMethod(type, entry, 1) != null && typeof(iGUIElement).IsAssignableFrom(FrameLoop.FindMethod(type, entry, 1).GetParameters()[0].ParameterType))
 			FrameLoop.Call(script, entry, Element(script, entry.Split('_')[0]));
 		else if (Element(script, entry) != null)
 			UseElement(Element(script, entry), value);
 		else
 			Console.Out.WriteLine(className + " has no entry " + entry);
+	}
+
+	/// <summary>
+	/// A static entry (a trap death, a puzzle reset) is called as the engine calls it: a routine
+	/// runs on the application object, as the scripts run such routines, so it needs no instance.
+	/// </summary>
+	static void StartShared(MethodInfo entry)
+	{
+		IEnumerator routine = entry.Invoke(null, null) as IEnumerator;
+		if (routine != null)
+			Swd6Application.instance.StartCoroutine(routine);
 	}
 
 	/// <summary>Gives each iGUI element field of a screen an element named after it, as the GUI editor links them.</summary>

@@ -11,14 +11,18 @@ public class Swd6Application : MonoBehaviour
 	public bool m_InitializeOK;
 	public GameDataSystem m_GameDataSystem;
 	public ExploreSystem m_ExploreSystem;
+	public GameStateService gameStateService;
 
 	void Awake()
 	{
 		instance = this;
 		m_GameDataSystem = new GameDataSystem();
 		m_ExploreSystem = new ExploreSystem();
+		gameStateService = new GameStateService();
 		gameObject.AddComponent<UI_TalkDialog>();
 		gameObject.AddComponent<UI_UserGuide>();
+		gameObject.AddComponent<UI_Fight>();
+		gameObject.AddComponent<UI_BubbleDialog>();
 		m_InitializeOK = true;
 	}
 }

@@ -4,9 +4,26 @@ using System.IO;
 /// <summary>Runs the program on typed actions and returns what it printed.</summary>
 public static class GameRun
 {
+	/// <summary>What the new game asks before the first action: the name (kept) and the first battle (won).</summary>
+	public static readonly string[] NewGame = { "", "1" };
+
+	/// <summary>A new game, then these lines.</summary>
 	public static string Play(params string[] lines)
 	{
+		return PlayFromStart(Lines(NewGame, lines));
+	}
+
+	public static string PlayFromStart(params string[] lines)
+	{
 		return Capture(() => Program.Run(new StringReader(string.Join("\n", lines) + "\n"), true));
+	}
+
+	public static string[] Lines(string[] first, params string[] then)
+	{
+		string[] all = new string[first.Length + then.Length];
+		first.CopyTo(all, 0);
+		then.CopyTo(all, first.Length);
+		return all;
 	}
 
 	/// <summary>One more action after a run, on the state the run left.</summary>

@@ -36,7 +36,7 @@ public class PuzzleTests
 		Console.SetOut(output);
 		try
 		{
-			Program.Run(new FlagsOnReader(string.Join("\n", lines) + "\n", flags), true);
+			Program.Run(new FlagsOnReader(string.Join("\n", GameRun.Lines(GameRun.NewGame, lines)) + "\n", flags), true);
 		}
 		finally
 		{
@@ -55,10 +55,10 @@ public class PuzzleTests
 			m_Flags = flags;
 		}
 
-		// The first line is the naming screen's; the flags go on before the first action is read.
+		// The first lines answer the new game; the flags go on before the first action is read.
 		public override string ReadLine()
 		{
-			if (++m_Read == 2)
+			if (++m_Read == GameRun.NewGame.Length + 1)
 				foreach (int flag in m_Flags)
 					Data.FlagON(flag);
 			return base.ReadLine();
@@ -150,7 +150,7 @@ public class PuzzleTests
 	[Fact]
 	public void EggOnlyBattleCountsTheEggAndRemovesIt()
 	{
-		PlayDrawing(3, "", "Egg_OnlyBattle DoTalk 6006");
+		PlayDrawing(3, "", "Egg_OnlyBattle DoTalk 6006", "1");
 		Assert.True(Data.GetFlag(7806));
 		Assert.True(Data.GetRoleState(6006).m_Disable);
 	}
