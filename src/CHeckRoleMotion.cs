@@ -1,4 +1,5 @@
 using UnityEngine;
+using iGUI;
 using System.Collections.Generic;
 
 /// <summary>

@@ -15,6 +15,12 @@ namespace UnityEngine
 		/// <summary>The default clip, which Play() plays and which plays by itself when the component starts.</summary>
 		public AnimationClip clip { get; set; }
 
+		/// <summary>Kept; the stand-in's clips play once whatever it says.</summary>
+		public WrapMode wrapMode { get; set; }
+
+		/// <summary>Clips waiting for the others to end (PlayQueued).</summary>
+		Queue<string> m_Queued = new Queue<string>();
+
 		public AnimationState this[string name]
 		{
 			get
@@ -58,7 +64,7 @@ namespace UnityEngine
 			return clip != null && Play(clip.name);
 		}
 
-		/// <summary>Plays the clip from its time and stops the others; a clip already playing is not rewound.</summary>
+		/// <summary>Plays the clip from its time and stops the others of its layer; a clip already playing is not rewound.</summary>
 		public bool Play(string animation)
 		{
 			AnimationState state = this[animation];
@@ -66,7 +72,7 @@ namespace UnityEngine
 				return false;
 			foreach (AnimationState other in m_States)
 			{
-				if (other != state)
+				if (other != state && other.layer == state.layer)
 				{
 					other.enabled = false;
 					other.time = 0f;
@@ -78,6 +84,33 @@ namespace UnityEngine
 			state.m_Backward = backward;
 			state.enabled = true;
 			return true;
+		}
+
+		/// <summary>Stops every clip and sets it back to its start; the queue is emptied.</summary>
+		public void Stop()
+		{
+			m_Queued.Clear();
+			foreach (AnimationState state in m_States)
+			{
+				state.enabled = false;
+				state.time = 0f;
+			}
+		}
+
+		/// <summary>Plays the clip once the clips playing have ended (at once if none plays).</summary>
+		public void PlayQueued(string animation)
+		{
+			if (this[animation] == null)
+				return;
+			if (isPlaying)
+				m_Queued.Enqueue(animation);
+			else
+				Play(animation);
+		}
+
+		/// <summary>Poses the model as its enabled clips stand at their times; nothing is drawn.</summary>
+		public void Sample()
+		{
 		}
 
 		void Start()
@@ -99,12 +132,15 @@ namespace UnityEngine
 					state.time = 0f;
 				}
 			}
+			if (!isPlaying && m_Queued.Count > 0)
+				Play(m_Queued.Dequeue());
 		}
 
 		internal override Object Duplicate()
 		{
 			Animation copy = (Animation)base.Duplicate();
 			copy.m_States = new List<AnimationState>();
+			copy.m_Queued = new Queue<string>();
 			foreach (AnimationState state in m_States)
 				copy.AddClip(state.clip, state.name);
 			return copy;

@@ -19,7 +19,15 @@ namespace UnityEngine
 		public string name { get; set; }
 
 		/// <summary>Whether the clip is playing.</summary>
-		internal bool enabled { get; set; }
+		public bool enabled { get; set; }
+
+		public float weight { get; set; }
+
+		/// <summary>Play stops only the clips of the same layer.</summary>
+		public int layer { get; set; }
+
+		/// <summary>Kept; the stand-in's clips play once whatever it says.</summary>
+		public WrapMode wrapMode { get; set; }
 
 		public AnimationClip clip
 		{
@@ -28,7 +36,7 @@ namespace UnityEngine
 
 		public float time { get; set; }
 
-		internal float length
+		public float length
 		{
 			get { return m_Clip == null ? 0f : m_Clip.length; }
 		}

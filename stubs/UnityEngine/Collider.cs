@@ -7,6 +7,21 @@ namespace UnityEngine
 	{
 		public bool isTrigger { get; set; }
 
+		/// <summary>The rigidbody the collider moves with: on its object or the nearest above it.</summary>
+		public Rigidbody attachedRigidbody
+		{
+			get
+			{
+				for (Transform t = transform; t != null; t = t.parent)
+				{
+					Rigidbody body = t.GetComponent<Rigidbody>();
+					if (body != null)
+						return body;
+				}
+				return null;
+			}
+		}
+
 		internal Vector3 BoundsMin
 		{
 			get { return transform.position - Extents; }

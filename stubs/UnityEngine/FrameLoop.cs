@@ -317,6 +317,12 @@ namespace UnityEngine
 				if (IsLive(c) && s_Started.Contains(c))
 					Call(c, "LateUpdate");
 			}
+			foreach (Component c in s_Components.ToArray())
+			{
+				if (IsLive(c) && s_Started.Contains(c))
+					Call(c, "OnGUI");
+			}
+			GUI.EndFrame();
 			foreach (KeyValuePair<Object, float> d in s_Destroys.ToArray())
 			{
 				if (d.Value <= s_Time + 0.0001f)

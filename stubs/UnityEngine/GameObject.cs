@@ -53,6 +53,11 @@ namespace UnityEngine
 			get { return GetComponent<Camera>(); }
 		}
 
+		public Animation animation
+		{
+			get { return GetComponent<Animation>(); }
+		}
+
 		/// <summary>Switches this object alone on or off (the engine's older form of SetActive).</summary>
 		public bool active
 		{

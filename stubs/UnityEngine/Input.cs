@@ -14,6 +14,12 @@ namespace UnityEngine
 			s_Pressed[name] = FrameLoop.s_Frame;
 		}
 
+		/// <summary>A key pressed for the coming frame is held in that frame.</summary>
+		public static bool GetKey(KeyCode key)
+		{
+			return GetButtonDown(key.ToString());
+		}
+
 		public static bool GetKeyDown(KeyCode key)
 		{
 			return GetButtonDown(key.ToString());

@@ -4,5 +4,7 @@ namespace UnityEngine
 	public enum KeyCode
 	{
 		Space = 32,
+		UpArrow = 273,
+		DownArrow = 274,
 	}
 }

@@ -14,6 +14,12 @@ namespace UnityEngine
 			get { return FrameLoop.DeltaTime; }
 		}
 
+		/// <summary>The frames' steps are all alike, so the smoothed step is the step.</summary>
+		public static float smoothDeltaTime
+		{
+			get { return FrameLoop.DeltaTime; }
+		}
+
 		public static int frameCount
 		{
 			get { return FrameLoop.s_Frame; }

@@ -106,6 +106,12 @@ namespace UnityEngine
 			return rotation * direction;
 		}
 
+		/// <summary>Moves along the object's own axes.</summary>
+		public void Translate(Vector3 translation)
+		{
+			position += TransformDirection(translation);
+		}
+
 		public Vector3 InverseTransformPoint(Vector3 position)
 		{
 			return worldToLocalMatrix.MultiplyPoint(position);
