@@ -13,7 +13,8 @@ using iGUI;
 /// its listener), runs the new game's talk, then reads the player's actions, one a line, standing
 /// in for the 3D world the player walks in:
 ///     &lt;ClassName&gt; [EntryMethod] [npcId]
-/// puts the script of that class on an object of the scene (once) and starts its entry, as the
+/// puts the script of that class on an object of the scene (once; an object of that name that holds
+/// it already, set up as a scene would be, is taken) and starts its entry, as the
 /// game does when the player talks to an NPC, steps on an event or picks up a quest. With no entry
 /// named it takes OnTalk where the class declares one, else DoTalk; a cutscene is played with
 /// GameTalk.PlayStory; any other component just runs its Awake, Start and Update. npcId is what
@@ -26,6 +27,7 @@ using iGUI;
 /// the GUI editor links them; then &lt;Screen&gt; &lt;element&gt; clicks that element and
 /// &lt;Screen&gt; &lt;element&gt; &lt;value&gt; enters the value (an option's index in a list, a number);
 /// an entry taking one element (e.g. HoverAnimation_MouseOver) gets the element its name begins with.
+/// For a script that draws its own buttons (OnGUI), &lt;ClassName&gt; &lt;button text&gt; clicks the button.
 /// </summary>
 public static class Program
 {
@@ -137,7 +139,7 @@ public static class Program
 		if (IsStory(type) && entry == null)
 			GameTalk.PlayStory(Swd6Application.instance.m_GameDataSystem.m_MapID, className);
 		else
-			Start(className, type, entry, parts.Length > 2 ? parts[2] : null);
+			Start(className, type, entry, parts.Length > 2 ? string.Join(" ", parts, 2, parts.Length - 2) : null);
 		RunFrames();
 	}
 
@@ -146,9 +148,13 @@ public static class Program
 		Component script;
 		if (!s_Placed.TryGetValue(className, out script) || script == null)
 		{
-			script = new GameObject(className).AddComponent(type);
+			script = GameObject.Find(className) == null ? null : GameObject.Find(className).GetComponent(type);
+			if (script == null)
+			{
+				script = new GameObject(className).AddComponent(type);
+				SetUpElements(script);
+			}
 			s_Placed[className] = script;
-			SetUpElements(script);
 		}
 		if (entry == null)
 		{
@@ -169,6 +175,8 @@ public static class Program
 			FrameLoop.Call(script, entry, Element(script, entry.Split('_')[0]));
 		else if (Element(script, entry) != null)
 			UseElement(Element(script, entry), value);
+		else if (FrameLoop.FindMethod(type, "OnGUI", 0) != null)
+			GUI.Click(value == null ? entry : entry + " " + value);
 		else
 			Console.Out.WriteLine(className + " has no entry " + entry);
 	}

@@ -107,10 +107,33 @@ namespace UnityEngine
 					AddComponent(required.m_Type0);
 			}
 			Component component = (Component)Activator.CreateInstance(componentType, true);
+			SetSerializedDefaults(component);
 			Attach(component);
 			if (m_InScene)
 				FrameLoop.Added(component);
 			return component;
+		}
+
+		/// <summary>
+		/// A script's public fields the engine keeps (strings, arrays, lists) are never null, as the
+		/// engine's serializer makes a new component: empty where nothing set them.
+		/// </summary>
+		static void SetSerializedDefaults(Component component)
+		{
+			if (!(component is MonoBehaviour))
+				return;
+			foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+			{
+				if (field.IsNotSerialized || field.IsInitOnly || field.GetValue(component) != null)
+					continue;
+				Type type = field.FieldType;
+				if (type == typeof(string))
+					field.SetValue(component, string.Empty);
+				else if (type.IsArray && type.GetArrayRank() == 1)
+					field.SetValue(component, Array.CreateInstance(type.GetElementType(), 0));
+				else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+					field.SetValue(component, Activator.CreateInstance(type));
+			}
 		}
 
 		/// <summary>By class name: an engine class first, else a script class of any loaded assembly.</summary>
