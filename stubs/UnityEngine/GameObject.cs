@@ -124,7 +124,7 @@ namespace UnityEngine
 				return;
 			foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
 			{
-				if ((field.Attributes & FieldAttributes.NotSerialized) != 0 || field.IsInitOnly || field.GetValue(component) != null)
+				if (field.IsInitOnly || field.GetValue(component) != null)
 					continue;
 				Type type = field.FieldType;
 				if (type == typeof(string))
