@@ -216,7 +216,11 @@ public static class Program
 			Console.Out.WriteLine(element.name + (value == null ? " takes no click" : " takes no entry " + value));
 	}
 
-	/// <summary>Runs at least one frame, then frames while something runs, until input is needed and has ended.</summary>
+	/// <summary>
+	/// Runs at least one frame, then frames while something runs, until input is needed and has
+	/// ended. What still runs after MaxFrames waits for what never comes (a battle script typed
+	/// with no battle): it is stopped, so the next action starts on a scene at rest.
+	/// </summary>
 	static void RunFrames()
 	{
 		int frames = 0;
@@ -227,6 +231,9 @@ public static class Program
 		}
 		while (FrameLoop.Busy && !s_InputEnded && frames < MaxFrames);
 		if (frames >= MaxFrames)
-			Console.Out.WriteLine("(still running after " + MaxFrames * FrameLoop.DeltaTime + " s)");
+		{
+			Console.Out.WriteLine("(still running after " + MaxFrames * FrameLoop.DeltaTime + " s: stopped)");
+			FrameLoop.StopAllCoroutines();
+		}
 	}
 }

@@ -220,6 +220,14 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>Ends every coroutine at once, none of them going on for another.</summary>
+		public static void StopAllCoroutines()
+		{
+			foreach (Coroutine c in s_Coroutines)
+				c.m_Done = true;
+			s_Coroutines.Clear();
+		}
+
 		/// <summary>Runs the routine to its next yield and sets what it waits for.</summary>
 		static void Resume(Coroutine c)
 		{
