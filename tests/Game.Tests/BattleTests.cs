@@ -14,18 +14,7 @@ public class BattleTests
 	/// </summary>
 	static string Fight(int fightId, params string[] answers)
 	{
-		TextWriter console = Console.Out;
-		StringWriter output = new StringWriter();
-		Console.SetOut(output);
-		try
-		{
-			Program.Run(new FightInput(fightId, answers), true);
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		return output.ToString();
+		return GameRun.Capture(() => Program.Run(new FightInput(fightId, answers), true));
 	}
 
 	sealed class FightInput : TextReader
@@ -66,15 +55,9 @@ public class BattleTests
 	/// <summary>Battle 664 (no script) on a new game whose input has ended: each round's turn passes to the next.</summary>
 	static FightSceneManager Battle()
 	{
-		GameRun.Play("");
+		GameRun.Play();
 		Swd6Application.instance.StartCoroutine(GameTalk.CallFight(664));
 		return UI_Fight.Instance.m_FightSceneManager;
-	}
-
-	static void Frames(int count)
-	{
-		for (int i = 0; i < count; i++)
-			FrameLoop.Step();
 	}
 
 	[Fact]
@@ -116,7 +99,7 @@ public class BattleTests
 			else
 				FightTalk.Dead(roleType, i);
 		}
-		Frames(2);
+		GameRun.Frames(2);
 		Assert.True(fight.m_Over);
 		Assert.Equal(won, fight.m_Win);
 	}
@@ -132,7 +115,7 @@ public class BattleTests
 			Assert.False(done);
 			FrameLoop.Step();
 		}
-		Frames(2);
+		GameRun.Frames(2);
 		Assert.True(done);
 	}
 
@@ -147,10 +130,10 @@ public class BattleTests
 	{
 		Battle();
 		FightTalk.Suspend();
-		Frames(300);
+		GameRun.Frames(300);
 		Assert.Equal(1, FightTalk.GetCurrentRound());
 		FightTalk.Resume();
-		Frames(70);
+		GameRun.Frames(70);
 		Assert.Equal(2, FightTalk.GetCurrentRound());
 	}
 

@@ -14,30 +14,7 @@ public class ComponentTests
 	/// <summary>A fresh start scene (the program's start on no actions).</summary>
 	static void NewScene()
 	{
-		GameRun.Play("");
-	}
-
-	/// <summary>What the scene printed while the action ran.</summary>
-	static string Output(Action action)
-	{
-		TextWriter console = Console.Out;
-		StringWriter output = new StringWriter();
-		Console.SetOut(output);
-		try
-		{
-			action();
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		return output.ToString();
-	}
-
-	static void Frames(int count)
-	{
-		for (int i = 0; i < count; i++)
-			FrameLoop.Step();
+		GameRun.Play();
 	}
 
 	static Collider Player
@@ -77,8 +54,8 @@ public class ComponentTests
 		NewScene();
 		M_AnimationTrigger zone = Place<M_AnimationTrigger>("zone");
 		zone.m_AnimationObject = Animated("door", "open", "close");
-		Frames(1);
-		string output = Output(() =>
+		GameRun.Frames(1);
+		string output = GameRun.Capture(() =>
 		{
 			FrameLoop.Call(zone, "OnTriggerEnter", Player);
 			FrameLoop.Call(zone, "OnTriggerExit", Player);
@@ -99,12 +76,12 @@ public class ComponentTests
 		M_AnimationTriggerPause zone = Inactive<M_AnimationTriggerPause>("zone", out zoneObject);
 		zone.m_IsLoop = true;
 		zone.m_AnimationObject = mill;
-		string output = Output(() =>
+		string output = GameRun.Capture(() =>
 		{
 			zoneObject.active = true;
-			Frames(1);
+			GameRun.Frames(1);
 			FrameLoop.Call(zone, "OnTriggerEnter", Player);
-			Frames(90);
+			GameRun.Frames(90);
 			FrameLoop.Call(zone, "OnTriggerExit", Player);
 		});
 		Assert.Equal(Lines("scene: zone enabled", "animation: mill plays turn", "animation: mill pauses turn", "animation: mill resumes turn"), output);
@@ -123,11 +100,11 @@ public class ComponentTests
 		M_RewindAnimationTrigger down = Place<M_RewindAnimationTrigger>("down");
 		up.m_Number = 1;
 		up.m_RewindAnimationController = down.m_RewindAnimationController = gate;
-		Frames(1);
-		string output = Output(() =>
+		GameRun.Frames(1);
+		string output = GameRun.Capture(() =>
 		{
 			FrameLoop.Call(up, "OnTriggerEnter", Player);
-			Frames(30);
+			GameRun.Frames(30);
 			FrameLoop.Call(down, "OnTriggerEnter", Player);
 		});
 		Assert.Equal(Lines("animation: gate plays step1", "animation: gate plays step0 backward"), output);
@@ -146,15 +123,15 @@ public class ComponentTests
 		zone.m_EnterAction = M_Trigger_Enable.Enum_Active.Enable;
 		zone.m_EnterActionTime = 1f;
 		zone.m_ExitAction = M_Trigger_Enable.Enum_Active.Disable;
-		string output = Output(() =>
+		string output = GameRun.Capture(() =>
 		{
 			FrameLoop.Call(zone, "OnTriggerEnter", Player);
-			Frames(29);
+			GameRun.Frames(29);
 			Assert.Null(GameObject.Find("bulb"));
-			Frames(2);
+			GameRun.Frames(2);
 			Assert.NotNull(GameObject.Find("bulb"));
 			FrameLoop.Call(zone, "OnTriggerExit", Player);
-			Frames(1);
+			GameRun.Frames(1);
 		});
 		Assert.Equal(Lines("scene: lamp enabled", "scene: lamp disabled"), output);
 		Assert.False(lamp.active);
@@ -193,12 +170,12 @@ public class ComponentTests
 		GameObject sign = new GameObject("sign");
 		sign.AddComponent<MeshRenderer>();
 		sign.AddComponent<M_GIFfast>();
-		Frames(5);
+		GameRun.Frames(5);
 		Vector2 tile = sign.renderer.material.GetTextureOffset("_MainTex");
 		Assert.Equal(0.25f, tile.x, 3);
 		Assert.Equal(0.5f, tile.y, 3);
 		Vector2 before = water.renderer.material.GetTextureOffset("_BumpMap");
-		Frames(30);
+		GameRun.Frames(30);
 		Vector2 after = water.renderer.material.GetTextureOffset("_BumpMap");
 		Assert.Equal(0.2f, after.x - before.x, 3);
 		Assert.Equal(0.1f, after.y - before.y, 3);
@@ -211,7 +188,7 @@ public class ComponentTests
 		GameObject sign = new GameObject("sign");
 		sign.AddComponent<MeshRenderer>();
 		sign.AddComponent<M_GIFfast>().m_DelaySecond = 0.1f;
-		Frames(90);
+		GameRun.Frames(90);
 		Vector2 tile = sign.renderer.material.GetTextureOffset("_MainTex");
 		Assert.Equal(0.75f, tile.x, 3);
 		Assert.Equal(0f, tile.y, 3);
@@ -271,10 +248,10 @@ public class ComponentTests
 		path.AddComponent<WaypointCam>();
 		FlyCam cam = Place<FlyCam>("flycam");
 		cam.transform.position = new Vector3(0f, 0f, -5f);
-		Frames(60);
+		GameRun.Frames(60);
 		Vector3 end = cam.transform.position;
 		Assert.InRange(end.z, 9.8f, 10.4f);
-		Frames(30);
+		GameRun.Frames(30);
 		Assert.Equal(end.z, cam.transform.position.z);
 	}
 
@@ -295,7 +272,7 @@ public class ComponentTests
 		}
 		own.AddComponent<Tonemapping>().exposureAdjustment = 0.5f;
 		Place<StoryImageEffectManager>("effects");
-		Frames(1);
+		GameRun.Frames(1);
 		Assert.True(plain.camera.hdr && own.camera.hdr);
 		Assert.Equal(1.5f, plain.GetComponent<Tonemapping>().exposureAdjustment);
 		Assert.Equal(0.5f, own.GetComponent<Tonemapping>().exposureAdjustment);
@@ -309,15 +286,15 @@ public class ComponentTests
 		GameTalk.StartTalk(false);
 		new GameObject("Main Camera").AddComponent<Camera>();
 		Place<M_SceneController>("scene");
-		Frames(1);
-		string output = Output(() =>
+		GameRun.Frames(1);
+		string output = GameRun.Capture(() =>
 		{
 			Input.Press("KA_SENDSKILL");
-			Frames(29);
+			GameRun.Frames(29);
 			Console.Out.WriteLine("-");
-			Frames(4);
+			GameRun.Frames(4);
 			Input.Press("KA_SENDSKILL");
-			Frames(1);
+			GameRun.Frames(1);
 		});
 		Assert.Equal(Lines("skill: ghost eye", "-", "camera: Main Camera turns grey", "skill: ends", "camera: Main Camera turns back to colour"), output);
 	}
@@ -331,11 +308,11 @@ public class ComponentTests
 		GameTalk.StartTalk(false);
 		Swd6Application.instance.m_GameDataSystem.m_PlayerID = (int)hero;
 		Place<M_SceneController>("scene");
-		Frames(1);
-		string output = Output(() =>
+		GameRun.Frames(1);
+		string output = GameRun.Capture(() =>
 		{
 			Input.Press("KA_SENDSKILL");
-			Frames(40);
+			GameRun.Frames(40);
 		});
 		Assert.Equal(Lines(line), output);
 	}
@@ -346,7 +323,7 @@ public class ComponentTests
 		NewScene();
 		M_PlaySound player = Place<M_PlaySound>("bell tower");
 		player.transform.position = new Vector3(3f, 0f, 0f);
-		string output = Output(() =>
+		string output = GameRun.Capture(() =>
 		{
 			player.PlaySound("bell");
 			player.PlayEffect("spark");
@@ -372,15 +349,15 @@ public class ComponentTests
 		Animation hero = Animated("hero", "attack");
 		hero.clip = hero["attack"].clip;
 		M_AnimationEventSetting events = hero.gameObject.AddComponent<M_AnimationEventSetting>();
-		Frames(1);
-		string output = Output(() =>
+		GameRun.Frames(1);
+		string output = GameRun.Capture(() =>
 		{
 			events.playEffect(0);
 			events.playMusic(0);
 		});
 		Assert.Equal(Lines("effect: fire", "sound: roar"), output);
 		Assert.Same(hero.transform, GameObject.Find("fire(Clone)").transform.parent);
-		Frames(31);
+		GameRun.Frames(31);
 		Assert.Null(GameObject.Find("fire(Clone)"));
 	}
 
@@ -393,8 +370,8 @@ public class ComponentTests
 		zone.m_AnimationObject = bridge;
 		zone.m_EnterAnimation1 = bridge["up"].clip;
 		zone.m_EnterAnimation2 = bridge["down"].clip;
-		Frames(1);
-		string output = Output(() =>
+		GameRun.Frames(1);
+		string output = GameRun.Capture(() =>
 		{
 			for (int i = 0; i < 3; i++)
 				FrameLoop.Call(zone, "OnTriggerEnter", Player);
@@ -409,7 +386,7 @@ public class ComponentTests
 		chest.transform.position = position;
 		chest.m_AnimationObject = lid;
 		chest.m_OpenAnimation = lid["open"].clip;
-		Frames(1);
+		GameRun.Frames(1);
 		return chest;
 	}
 
@@ -419,7 +396,7 @@ public class ComponentTests
 		NewScene();
 		M_AnimationTrigger_Open chest = Chest(Vector3.zero);
 		PlayerController controller = Swd6Application.instance.m_ExploreSystem.PlayerController;
-		string output = Output(() =>
+		string output = GameRun.Capture(() =>
 		{
 			FrameLoop.Call(chest, "OnTriggerStay", Player);
 			Input.Press("Space");
@@ -438,7 +415,7 @@ public class ComponentTests
 	{
 		NewScene();
 		M_AnimationTrigger_Open chest = Chest(new Vector3(x, 0f, 0f));
-		Assert.Equal(expected, Output(() => FrameLoop.Call(chest, "OnMouseDown")));
+		Assert.Equal(expected, GameRun.Capture(() => FrameLoop.Call(chest, "OnMouseDown")));
 	}
 
 	[Fact]
@@ -458,13 +435,13 @@ public class ComponentTests
 		zone.m_Renderers = new Renderer[] { renderer };
 		zone.m_SoundName = "rumble";
 		zone.m_SoundDelayTime = 0.5f;
-		Frames(1);
-		string output = Output(() =>
+		GameRun.Frames(1);
+		string output = GameRun.Capture(() =>
 		{
 			FrameLoop.Call(zone, "OnTriggerEnter", Player);
-			Frames(14);
+			GameRun.Frames(14);
 			Console.Out.WriteLine("-");
-			Frames(2);
+			GameRun.Frames(2);
 		});
 		Assert.Equal(Lines("-", "sound: rumble"), output);
 		Assert.True(body.useGravity && !body.isKinematic && collider.isTrigger && !renderer.enabled);
@@ -487,7 +464,7 @@ public class ComponentTests
 		Rigidbody fixedBody = Body("fixed", new Vector3(-2f, 0f, 0f));
 		fixedBody.isKinematic = true;
 		Place<M_AddExplosionForce>("bomb");
-		Frames(1);
+		GameRun.Frames(1);
 		Assert.True(near.velocity.x > 0f && near.velocity.y > 0f);
 		Assert.Equal(0f, far.velocity.magnitude);
 		Assert.Equal(0f, fixedBody.velocity.magnitude);
@@ -509,7 +486,7 @@ public class ComponentTests
 		M_RagdollController controller = ragdoll.AddComponent<M_RagdollController>();
 		controller.m_ForcePoint = ragdoll.AddComponent<Rigidbody>();
 		controller.UpForce = 30;
-		string output = Output(() => Frames(80));
+		string output = GameRun.Capture(() => GameRun.Frames(80));
 		Assert.Equal(Lines("effect: common_18_repulse", "effect: common_18_repulse01"), output);
 		Assert.Equal(2f, GameObject.Find("common_18_repulse(Clone)").transform.position.y, 3);
 		Assert.Equal(-0.9f, GameObject.Find("common_18_repulse01(Clone)").transform.position.y, 3);
@@ -527,10 +504,10 @@ public class ComponentTests
 		M_DestroyHitEffect effect = hit.gameObject.AddComponent<M_DestroyHitEffect>();
 		effect.m_LifeTime = 0f;
 		effect.m_StartPosition = new Vector3(0f, 0f, 1f);
-		Frames(50);
+		GameRun.Frames(50);
 		Assert.Equal(1f, hit.transform.position.x, 3);
 		Assert.NotNull(GameObject.Find("hit"));
-		Frames(20);
+		GameRun.Frames(20);
 		Assert.Null(GameObject.Find("hit"));
 	}
 
@@ -541,13 +518,13 @@ public class ComponentTests
 		Animation torch = Animated("torch", "idle");
 		new GameObject("flame").AddComponent<ParticleEmitter>().transform.parent = torch.transform;
 		torch.gameObject.AddComponent<ParticleEmitterContrller>();
-		Frames(1);
-		string output = Output(() =>
+		GameRun.Frames(1);
+		string output = GameRun.Capture(() =>
 		{
 			torch.Play("idle");
-			Frames(70);
+			GameRun.Frames(70);
 			torch.Play("idle");
-			Frames(1);
+			GameRun.Frames(1);
 		});
 		Assert.Equal(Lines("animation: torch plays idle", "effect: flame stops emitting", "animation: torch plays idle", "effect: flame emits"), output);
 	}
@@ -568,7 +545,7 @@ public class ComponentTests
 		card.transform.rotation = new Quaternion(0f, (float)Math.Sin(half), 0f, (float)Math.Cos(half));
 		card.AddComponent<MeshRenderer>().material.SetColor("_TintColor", new Color(0.5f, 0.5f, 0.5f, 1f));
 		card.AddComponent<AlphaWhenCameraVertical>();
-		Frames(1);
+		GameRun.Frames(1);
 		Color color = card.renderer.material.GetColor("_TintColor");
 		Assert.Equal(alpha, color.a, 3);
 		Assert.Equal(0.5f, color.r);
@@ -585,7 +562,7 @@ public class ComponentTests
 		M_LookAtTarget looker = Place<M_LookAtTarget>("looker");
 		looker.transform.position = new Vector3(3f, 0f, 4f);
 		looker.setTarget(target);
-		Frames(1);
+		GameRun.Frames(1);
 		Assert.Equal(1f, tool.transform.forward.x, 3);
 		Assert.Equal(-1f, looker.transform.forward.z, 3);
 	}
@@ -600,7 +577,7 @@ public class ComponentTests
 		blade.AddComponent<MeshRenderer>();
 		wind._WindForce = 3f;
 		wind._WindX = -0.5f;
-		Frames(1);
+		GameRun.Frames(1);
 		Material material = blade.renderer.material;
 		Assert.Equal(1.5f, material.GetFloat("_WindForce"));
 		Assert.Equal(-0.5f, material.GetFloat("_WindX"));

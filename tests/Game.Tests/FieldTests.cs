@@ -26,7 +26,7 @@ public class FieldTests
 	[Fact]
 	public void PortalChangesTheMapOnlyWhenItsFlagsAllow()
 	{
-		string output = GameRun.Play("", "Tp11011", "Tp11013", "1");
+		string output = GameRun.Play("Tp11011", "Tp11013", "1");
 		Assert.DoesNotContain("map: 12002 at (68, -7.2, 48)", output);
 		Assert.True(Data.GetFlag(3022));
 		AssertAt(12002, 68.5f, -7.2f, 28f);
@@ -35,7 +35,7 @@ public class FieldTests
 	[Fact]
 	public void GivingUpInTheTrapRoomResetsItsTrapsAndSendsThePlayerBack()
 	{
-		GameRun.Play("", "Trap4027", "giveup", "1");
+		GameRun.Play("Trap4027", "giveup", "1");
 		Assert.False(Data.GetFlag(7240));
 		Assert.Equal(601, Data.GetRoleState(4040).m_Motion);
 		Assert.True(Data.GetFlag(3241));
@@ -45,7 +45,7 @@ public class FieldTests
 	[Fact]
 	public void TrapDeathSendsThePlayerBackAndFreesHim()
 	{
-		string output = GameRun.Play("", "JalvizoByQUARETRA RestartOnTrapDie");
+		string output = GameRun.Play("JalvizoByQUARETRA RestartOnTrapDie");
 		Assert.Contains("sound: die", output);
 		AssertAt(21001, 43.863f, -3.336f, -8.226f);
 		Assert.False(Swd6Application.instance.m_ExploreSystem.LockPlayer);
@@ -55,7 +55,7 @@ public class FieldTests
 	[Fact]
 	public void StopWalksThePlayerBack()
 	{
-		string output = GameRun.Play("", "Stop_1000_01");
+		string output = GameRun.Play("Stop_1000_01");
 		Assert.Contains("(-1): 前頭霧看起來好詭異，還是不要再繼續前進了吧！", output);
 		Assert.Equal(new Vector3(608f, 18.9f, 835.5f).ToString(), Data.m_PlayerPos.ToString());
 	}
@@ -63,7 +63,7 @@ public class FieldTests
 	[Fact]
 	public void PartnerTalkChangesFavourabilityOnce()
 	{
-		GameRun.Play("", "PartnerTalk_4022", "AME210010 DoTalk", "PartnerTalk_4022", "PartnerTalk_4022", "PartnerTalk_4022 DoTalk");
+		GameRun.Play("PartnerTalk_4022", "AME210010 DoTalk", "PartnerTalk_4022", "PartnerTalk_4022", "PartnerTalk_4022 DoTalk");
 		Assert.Equal(10, Data.GetFavorability(1, 3));
 		Assert.Equal(10, Data.GetFavorability(5, 3));
 	}
@@ -73,7 +73,7 @@ public class FieldTests
 	[InlineData("2", false)]
 	public void QuestOfferTakesThePlayersAnswerAfterItsQuestion(string answer, bool accepted)
 	{
-		string output = GameRun.Play("", "Quest4505 GiveQuest", answer);
+		string output = GameRun.Play("Quest4505 GiveQuest", answer);
 		Assert.True(output.IndexOf("就你吧！") < output.IndexOf("quest 4505: accept?"));
 		Assert.Equal(accepted, GameTalk.HasQuest(4505));
 		Assert.Equal(accepted, Data.GetFlag(18013));
@@ -83,7 +83,7 @@ public class FieldTests
 	[Fact]
 	public void QuestItemsComeWhileTheQuestIsHeldAndTheReportFinishesIt()
 	{
-		string output = GameRun.Play("", "QuestItem_4510 6501", "Quest4510 GiveQuest", "QuestItem_4510 6501", "QuestItem_4510 6501",
+		string output = GameRun.Play("QuestItem_4510 6501", "Quest4510 GiveQuest", "QuestItem_4510 6501", "QuestItem_4510 6501",
 			"QuestItem_4510 6502", "Quest4510 ReportQuest");
 		Assert.Equal(4, Data.GetItemCount(1560));
 		Assert.True(GameTalk.IsDisableRole(6501));
@@ -94,13 +94,13 @@ public class FieldTests
 	[Fact]
 	public void SavePointOpensTheSaveScreen()
 	{
-		Assert.Contains("save/load screen opens", GameRun.Play("", "SavePoint"));
+		Assert.Contains("save/load screen opens", GameRun.Play("SavePoint"));
 	}
 
 	[Fact]
 	public void RoomPlaysItsMusic()
 	{
-		Assert.Contains("music: 224/224", GameRun.Play("", "M001_Home"));
+		Assert.Contains("music: 224/224", GameRun.Play("M001_Home"));
 	}
 
 	// The rules the jobs rest on.
@@ -108,9 +108,9 @@ public class FieldTests
 	[Fact]
 	public void PotRealmReturnsThePlayerWhereHeCameFrom()
 	{
-		GameRun.Play("", "Tp10051", "Tp11036");
+		GameRun.Play("Tp10051", "Tp11036");
 		Assert.NotEqual(27001, Data.m_MapID);
-		GameRun.Play("", "Tp10051", "Tp11036", "Tp11036");
+		GameRun.Play("Tp10051", "Tp11036", "Tp11036");
 		AssertAt(27001, 35f, -12f, 19.5f);
 	}
 
@@ -119,7 +119,7 @@ public class FieldTests
 	[InlineData(0, false)]
 	public void HandInTakesTheItemsOnlyWhenAllAreHeld(int lastItemCount, bool handedIn)
 	{
-		GameRun.Play("");
+		GameRun.Play();
 		foreach (int item in new int[] { 1403, 1406, 1412, 1434 })
 			Data.ChangeItem(item, 1);
 		Data.ChangeItem(1428, lastItemCount);
@@ -131,7 +131,7 @@ public class FieldTests
 	[Fact]
 	public void PortalFailsTheQuestOfTheRoleItMoves()
 	{
-		GameRun.Play("", "Quest4003 GiveQuest", "1");
+		GameRun.Play("Quest4003 GiveQuest", "1");
 		Data.FlagON(1358);
 		Run("Tp10016", "DoTalk");
 		Assert.Equal(Enum_QuestState.Failed, Data.GetQuestState(4003));

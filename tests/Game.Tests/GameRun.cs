@@ -32,10 +32,18 @@ public static class GameRun
 		return Capture(() => Program.Act(line));
 	}
 
-	static string Capture(Action run)
+	/// <summary>Steps frames of the scene as it stands.</summary>
+	public static void Frames(int count)
+	{
+		for (int i = 0; i < count; i++)
+			UnityEngine.FrameLoop.Step();
+	}
+
+	/// <summary>What was printed while the action ran (into the writer given, else a plain one).</summary>
+	public static string Capture(Action run, StringWriter output = null)
 	{
 		TextWriter console = Console.Out;
-		StringWriter output = new StringWriter();
+		output = output ?? new StringWriter();
 		output.NewLine = "\n";
 		Console.SetOut(output);
 		try

@@ -31,18 +31,7 @@ public class PuzzleTests
 	/// <summary>Runs the typed lines with these flags on from the first action, as earlier play leaves them.</summary>
 	static string PlayWithFlags(int[] flags, params string[] lines)
 	{
-		TextWriter console = Console.Out;
-		StringWriter output = new StringWriter();
-		Console.SetOut(output);
-		try
-		{
-			Program.Run(new FlagsOnReader(string.Join("\n", GameRun.Lines(GameRun.NewGame, lines)) + "\n", flags), true);
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		return output.ToString();
+		return GameRun.Capture(() => Program.Run(new FlagsOnReader(string.Join("\n", GameRun.Lines(GameRun.NewGame, lines)) + "\n", flags), true));
 	}
 
 	class FlagsOnReader : StringReader
@@ -73,7 +62,7 @@ public class PuzzleTests
 	[InlineData("M12001_LockGame", 4821, 1, 113)]
 	public void LockGameOpensTheDrawnPuzzleAndSolvedHidesTheRole(string script, int role, int draw, int puzzle)
 	{
-		string output = PlayDrawing(draw, "", script + " DoTalk " + role, "1");
+		string output = PlayDrawing(draw, script + " DoTalk " + role, "1");
 		Assert.Contains("lock puzzle " + puzzle + " opens", output);
 		Assert.True(Data.GetRoleState(role).m_Hide);
 		Assert.True(Data.GetRoleState(role).m_NoCollider);
@@ -83,7 +72,7 @@ public class PuzzleTests
 	[Fact]
 	public void FailedLockPuzzleKeepsTheRoleAndSaysSo()
 	{
-		string output = GameRun.Play("", "M1001_LockGame DoTalk 4811", "2");
+		string output = GameRun.Play("M1001_LockGame DoTalk 4811", "2");
 		Assert.Contains(Retry, output);
 		Assert.False(Data.GetRoleState(4811).m_Hide);
 	}
@@ -91,7 +80,7 @@ public class PuzzleTests
 	[Fact]
 	public void SolvedLockGameOf4001OpensTheChest()
 	{
-		PlayDrawing(7, "", "M4001_LockGame DoTalk 4001", "1");
+		PlayDrawing(7, "M4001_LockGame DoTalk 4001", "1");
 		Assert.Equal(2031, Data.GetRoleState(4824).m_Motion);
 		Assert.True(Data.GetRoleState(4824).m_NoCollider);
 	}
@@ -100,7 +89,7 @@ public class PuzzleTests
 	[Fact]
 	public void JackIslandChainMovesOnOnlyOnTheMemoryResult()
 	{
-		string output = GameRun.Play("", "M29001_JackIslandGame DoTalk 4830", "1", "M29001_JackIslandGame DoTalk 4831", "2");
+		string output = GameRun.Play("M29001_JackIslandGame DoTalk 4830", "1", "M29001_JackIslandGame DoTalk 4831", "2");
 		Assert.Contains("memory puzzle", output);
 		Assert.Equal(28002, Data.GetRoleState(4830).m_MapID);
 		Assert.Equal(29001, Data.GetRoleState(4831).m_MapID);
@@ -111,7 +100,7 @@ public class PuzzleTests
 	[Fact]
 	public void RingsTurnedToTheAnswerPlayTheStory()
 	{
-		string output = PlayWithFlags(new[] { 1753 }, "", "M12001_Eight", "1", "4", "2", "4");
+		string output = PlayWithFlags(new[] { 1753 }, "M12001_Eight", "1", "4", "2", "4");
 		Assert.Contains("ME29004", output);
 		Assert.True(Data.GetFlag(1754));
 	}
@@ -120,7 +109,7 @@ public class PuzzleTests
 	public void ThirdFailedTurnOffersTheSkipThatPlaysThePlusStory()
 	{
 		string wrong = "M12001_Eight\n1\n1\n1\n1";
-		string output = PlayWithFlags(new[] { 1753 }, "", wrong, wrong, wrong, "M12001_Eight", "3");
+		string output = PlayWithFlags(new[] { 1753 }, wrong, wrong, wrong, "M12001_Eight", "3");
 		Assert.DoesNotContain("ME29004", output);
 		Assert.True(Data.GetFlag(3217));
 		Assert.Contains("ME29003_plus", output);
@@ -129,7 +118,7 @@ public class PuzzleTests
 	[Fact]
 	public void EggEventGivesItsDrawnLossAndCountsTheEgg()
 	{
-		PlayDrawing(2, "", "Egg_Event DoTalk 6020");
+		PlayDrawing(2, "Egg_Event DoTalk 6020");
 		C_RoleDataEx hero = Data.GetRoleData(Data.GetParty()[0]);
 		Assert.Equal(93, hero.m_HP);
 		Assert.Equal(95, hero.m_MP);
@@ -140,7 +129,7 @@ public class PuzzleTests
 	[Fact]
 	public void EggGiveItemGivesOnce()
 	{
-		GameRun.Play("", "Egg_GiveItem DoTalk 6161", "Egg_GiveItem DoTalk 6161");
+		GameRun.Play("Egg_GiveItem DoTalk 6161", "Egg_GiveItem DoTalk 6161");
 		Assert.Equal(1, Data.GetItemCount(1485));
 		Assert.Equal(1, Data.GetItemCount(5017));
 		Assert.True(Data.GetFlag(7961));
@@ -150,7 +139,7 @@ public class PuzzleTests
 	[Fact]
 	public void EggOnlyBattleCountsTheEggAndRemovesIt()
 	{
-		PlayDrawing(3, "", "Egg_OnlyBattle DoTalk 6006", "1");
+		PlayDrawing(3, "Egg_OnlyBattle DoTalk 6006", "1");
 		Assert.True(Data.GetFlag(7806));
 		Assert.True(Data.GetRoleState(6006).m_Disable);
 	}
@@ -158,7 +147,7 @@ public class PuzzleTests
 	[Fact]
 	public void EggShopOpensItsShopAndCountsTheEgg()
 	{
-		string output = GameRun.Play("", "Egg_ShopNPC DoTalk 6002");
+		string output = GameRun.Play("Egg_ShopNPC DoTalk 6002");
 		Assert.Contains("shop 31", output);
 		Assert.True(Data.GetFlag(7802));
 		Assert.Equal(28002, Data.GetRoleState(2302).m_MapID);
@@ -167,7 +156,7 @@ public class PuzzleTests
 	[Fact]
 	public void MagicEggBeforeItsTimeCountsNothing()
 	{
-		string output = GameRun.Play("", "Egg_MegicEgg DoTalk 6125");
+		string output = GameRun.Play("Egg_MegicEgg DoTalk 6125");
 		Assert.Contains("(2109): 好像還不到時候呢！", output);
 		Assert.Equal(0, GameTalk.GetEggNumber());
 	}
@@ -175,7 +164,7 @@ public class PuzzleTests
 	[Fact]
 	public void MagicEggsAddToTheEggCount()
 	{
-		PlayWithFlags(new[] { 1205, 28 }, "", "Egg_MegicEgg DoTalk 6125", "Egg_MegicEgg DoTalk 6763");
+		PlayWithFlags(new[] { 1205, 28 }, "Egg_MegicEgg DoTalk 6125", "Egg_MegicEgg DoTalk 6763");
 		Assert.Equal(2, GameTalk.GetEggNumber());
 		Assert.True(Data.GetFlag(7925));
 		Assert.True(Data.GetRoleState(6763).m_Disable);
@@ -184,7 +173,7 @@ public class PuzzleTests
 	[Fact]
 	public void EggLifeSpeaksTheLatestStage()
 	{
-		string output = PlayWithFlags(new[] { 7511, 7500, 7501 }, "", "EggLife");
+		string output = PlayWithFlags(new[] { 7511, 7500, 7501 }, "EggLife");
 		Assert.Contains("怎麼……又看到這東西了？？而且蛋怎麼會說話？", output);
 		Assert.False(Data.GetFlag(7511));
 	}
@@ -192,7 +181,7 @@ public class PuzzleTests
 	[Fact]
 	public void Egg6200WithoutEggsHasNothingToShow()
 	{
-		string output = GameRun.Play("", "Egg6200");
+		string output = GameRun.Play("Egg6200");
 		Assert.Contains("(6200): 要打開好像還缺少了什麼。", output);
 	}
 
@@ -210,7 +199,7 @@ public class PuzzleTests
 	public void LastEggGrantsTheCollectionAchievement(int alsoMissing, bool granted)
 	{
 		int[] flags = EggKingFlags().Where(f => f != 7952 && f != alsoMissing).ToArray();
-		string output = PlayWithFlags(flags, "", "Egg_GiveItem DoTalk 6152");
+		string output = PlayWithFlags(flags, "Egg_GiveItem DoTalk 6152");
 		Assert.Equal(granted, Data.CheckAchievement(1905));
 		Assert.Equal(granted, output.Contains("achievement: 1905"));
 	}

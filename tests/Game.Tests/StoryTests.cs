@@ -37,18 +37,7 @@ public class StoryTests
 	[Fact]
 	public void AStoryPlaysItsStepsInOrderHeldByItsWaitsAndTakesItsEnding()
 	{
-		TextWriter console = Console.Out;
-		TimedWriter output = new TimedWriter();
-		Console.SetOut(output);
-		try
-		{
-			Program.Run(new StringReader(string.Join("\n", GameRun.Lines(GameRun.NewGame, "EggE00001")) + "\n"), true);
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		string text = output.ToString();
+		string text = GameRun.Capture(() => Program.Run(new StringReader(string.Join("\n", GameRun.Lines(GameRun.NewGame, "EggE00001")) + "\n"), true), new TimedWriter());
 		text = text.Substring(text.IndexOf("> EggE00001", StringComparison.Ordinal));
 		AssertInOrder(text, "story: EggE00001 on map", "caption: 彩蛋人生　第一集", "fade to 0 over 1 s",
 			"(2101): 金蛋你要記住", "(2108): 銀蛋家的蛋？", "Role_2108 moves to R2108_1", "fade to 1 over 2 s",
@@ -66,7 +55,7 @@ public class StoryTests
 	[Fact]
 	public void ATriggerGoesOnOnlyAfterTheLastStoryOfItsChain()
 	{
-		string output = GameRun.Play("", "CME11004 DoTalk");
+		string output = GameRun.Play("CME11004 DoTalk");
 		AssertInOrder(output, "> CME11004 DoTalk", "story: ME11004 on map 3001", "story: ME11004 ends",
 			"story: ME11004_plus on map 3002", "story: ME11004_plus ends, back to exploring", "mission: 9004");
 	}
@@ -74,7 +63,7 @@ public class StoryTests
 	[Fact]
 	public void AChainToAStoryThatIsNotThereEndsTheChain()
 	{
-		string output = GameRun.Play("", "ME33016");
+		string output = GameRun.Play("ME33016");
 		AssertInOrder(output, "story: ME33016 ends", "story ME33017: there is no such story");
 		Assert.Null(GameObject.Find("ME33016"));
 	}

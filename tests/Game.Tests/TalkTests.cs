@@ -11,7 +11,7 @@ public class TalkTests
 	[Fact]
 	public void TalkMenuAnswerBuysTheHideAndTheTalkChangesWithTheFlag()
 	{
-		string output = GameRun.Play("", "Talk1608", "1", "Talk1608");
+		string output = GameRun.Play("Talk1608", "1", "Talk1608");
 		Assert.Contains("menu: 要買嗎？\n  1. 羊皮？我要買！\n  2. 那是甚麼？我才不要呢。\n> 1\nmoney: -100\n(1608): 這是您要的羊皮！", output);
 		Assert.EndsWith("> Talk1608\n(1608): 乖羊兒，好好跟著我，不許亂跑啊。\n", output);
 		Assert.Equal(400, Data.m_Money);
@@ -38,7 +38,7 @@ public class TalkTests
 	[Fact]
 	public void MoneyCheckPassesAtTheExactAmountAndFailsBelowIt()
 	{
-		string output = GameRun.Play("", "Talk960", "1", "Talk1608", "1", "Talk960", "1");
+		string output = GameRun.Play("Talk960", "1", "Talk1608", "1", "Talk960", "1");
 		Assert.Equal(0, Data.m_Money);
 		Assert.True(GameTalk.CheckItem(1577, 1));
 		Assert.EndsWith("(960): 我這小本生意，您沒帶銅貝可不是作弄我？\n", output);
@@ -47,7 +47,7 @@ public class TalkTests
 	[Fact]
 	public void MenuAsksAgainUntilAnOfferedOptionIsTyped()
 	{
-		string output = GameRun.Play("", "Talk1608", "3", "x", "2");
+		string output = GameRun.Play("Talk1608", "3", "x", "2");
 		Assert.Contains("> 3\nchoose one of: 1, 2\n> x\nchoose one of: 1, 2\n> 2\n(1608): 您當真不買嗎？", output);
 		Assert.Equal(500, Data.m_Money);
 	}
@@ -55,7 +55,7 @@ public class TalkTests
 	[Fact]
 	public void TalkShowsTheStageItsFlagsAreIn()
 	{
-		GameRun.Play("");
+		GameRun.Play();
 		GameTalk.FlagON(1051);
 		string output = GameRun.Act("Talk514");
 		Assert.StartsWith("(514): 翠翠，子先生的酒不夠了，妳快叫大順送去啊！", output);
@@ -64,7 +64,7 @@ public class TalkTests
 	[Fact]
 	public void QuestIsHeldFromAddedUntilFinishedOrFailed()
 	{
-		GameRun.Play("");
+		GameRun.Play();
 		Assert.False(GameTalk.HasQuest(4001));
 		GameTalk.AddQuest(4001);
 		GameTalk.AddQuest(4002);
@@ -78,7 +78,7 @@ public class TalkTests
 	[Fact]
 	public void FlagsFollowMissionsShownAndPartnersInTheParty()
 	{
-		GameRun.Play("");
+		GameRun.Play();
 		GameTalk.ShowMissionMsg(9023);
 		GameTalk.AddPartner(3, true);
 		Assert.True(GameTalk.GetFlag(9023));
@@ -92,7 +92,7 @@ public class TalkTests
 	[Fact]
 	public void ItemsAreTakenEvenWhenTheMessageIsNotWaitedFor()
 	{
-		GameRun.Play("");
+		GameRun.Play();
 		GameTalk.ShowDeleteItemMsg(1301, 2, true);
 		Assert.True(GameTalk.CheckItem(1301, 1));
 		Assert.False(GameTalk.CheckItem(1301, 2));

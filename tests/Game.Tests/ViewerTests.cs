@@ -36,20 +36,7 @@ public class ViewerTests
 	/// <summary>What the frames printed.</summary>
 	static string Frames(int count)
 	{
-		TextWriter console = Console.Out;
-		StringWriter output = new StringWriter();
-		output.NewLine = "\n";
-		Console.SetOut(output);
-		try
-		{
-			for (int i = 0; i < count; i++)
-				FrameLoop.Step();
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		return output.ToString();
+		return GameRun.Capture(() => GameRun.Frames(count));
 	}
 
 	[Fact]
