@@ -546,29 +546,21 @@ public abstract class M_StoryBase : MonoBehaviour
 		Do(() => Show(roleName + " face down " + faceId + " for " + seconds + " s, then " + backFaceId));
 	}
 
-	// Story objects: props, the pet, look targets.
+	// Story objects: props, the pet, look targets. Nothing is drawn, so most of their steps are the characters' own.
 
 	protected void StoryObject_Enable(string objectName)
 	{
-		Do(() => Show(objectName + " appears"));
+		EnableCharacter(objectName);
 	}
 
 	protected void StoryObject_Disable(string objectName)
 	{
-		Do(() =>
-		{
-			Show(objectName + " disappears");
-			m_Moves.Remove(objectName);
-		});
+		DisableCharacter(objectName);
 	}
 
 	protected void StoryObject_Teleport(string objectName, string pointName)
 	{
-		Do(() =>
-		{
-			Show(objectName + " stands at " + pointName);
-			Place(objectName, pointName);
-		});
+		CharacterTeleport(objectName, pointName);
 	}
 
 	protected void StoryObject_Move(string objectName, string pointName, float seconds)
@@ -597,35 +589,27 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void Wait_StoryObject_Move(string objectName, string pointName)
 	{
-		Wait(() => WaitMove(objectName, pointName));
+		WaitCharacterMove(objectName, pointName);
 	}
 
 	protected void StoryObject_PlayAnim(string objectName, int motionId)
 	{
-		Do(() =>
-		{
-			Show(objectName + " plays motion " + motionId);
-			PlayMotions(objectName, new int[] { motionId });
-		});
+		CharacterPlayAnimation(objectName, motionId);
 	}
 
 	protected void StoryObject_PlayAnim_Loop(string objectName, int motionId)
 	{
-		Do(() => Show(objectName + " loops motion " + motionId));
+		CharacterPlayAnimationLoop(objectName, motionId);
 	}
 
 	protected void StoryObject_PlayAnimation_Queued_Macro(string objectName, params int[] motionIds)
 	{
-		Do(() =>
-		{
-			Show(objectName + " plays motions " + List(motionIds));
-			PlayMotions(objectName, motionIds);
-		});
+		Character_PlayAnimation_Queued_Macro(objectName, motionIds);
 	}
 
 	protected void StoryObject_PlayAnimation_Wait_PlayAnimation_Macro(string objectName, int motionId, int thenMotionId = 1)
 	{
-		Wait(() => PlayWaitPlay(objectName, motionId, thenMotionId));
+		Character_PlayAnimation_Wait_PlayAnimation_Macro(objectName, motionId, thenMotionId);
 	}
 
 	protected void StoryObject_PlayAnimation_Wait_Macro(string objectName, int motionId)
@@ -636,12 +620,12 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void Wait_StoryObject_AnimationStop(string objectName, int motionId)
 	{
-		Wait(() => WaitMotion(objectName, motionId));
+		WaitCharacterAnimationStop(objectName, motionId);
 	}
 
 	protected void StoryObject_Look_Character(string objectName, string targetRole)
 	{
-		Do(() => Show(objectName + " looks at " + targetRole));
+		Character_Look_Character(objectName, targetRole);
 	}
 
 	protected void StoryObject_TurnHead(string objectName, int mode = 0, float seconds = 0.4f, float hold = 4f)
@@ -651,17 +635,17 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void StoryObject_RotateTo_Angle(string objectName, float angle, float seconds = 0f)
 	{
-		Do(() => Show(objectName + " turns to " + angle));
+		CharacterRotateToAngle(objectName, angle, seconds);
 	}
 
 	protected void StoryObject_RotateTo_Character(string objectName, string targetRole, float seconds = 0f)
 	{
-		Do(() => Show(objectName + " turns to " + targetRole));
+		CharacterRotateToCharacter(objectName, targetRole, seconds);
 	}
 
 	protected void StoryObject_RotateTo_Point(string objectName, string pointName, float seconds)
 	{
-		Do(() => Show(objectName + " turns to " + pointName));
+		CharacterRotate(objectName, pointName, seconds);
 	}
 
 	// The map's own objects and light.
