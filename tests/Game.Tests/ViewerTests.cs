@@ -33,6 +33,16 @@ public class ViewerTests
 		return animation.gameObject;
 	}
 
+	/// <summary>A new game with the sound screen and the role-motion checker on one model with these clips.</summary>
+	static void RoleMotionChecker(params string[] clips)
+	{
+		GameRun.Play(Screen);
+		CHeckRoleMotion checker = Place<CHeckRoleMotion>("CHeckRoleMotion");
+		checker.m_Models.Add(Model("role-6", clips));
+		checker.m_CreatePoint = Point("point");
+		Frames(1);
+	}
+
 	/// <summary>What the frames printed.</summary>
 	static string Frames(int count)
 	{
@@ -102,11 +112,7 @@ public class ViewerTests
 	[Fact]
 	public void RoleMotionCheckerLoadsItsTableAndPlaysAClipPickedByNumberOrByName()
 	{
-		GameRun.Play(Screen);
-		CHeckRoleMotion checker = Place<CHeckRoleMotion>("CHeckRoleMotion");
-		checker.m_Models.Add(Model("role-6", "attack", "idle"));
-		checker.m_CreatePoint = Point("point");
-		Frames(1);
+		RoleMotionChecker("attack", "idle");
 		Assert.Equal(0, GameDataDB.AnimationDB.GetDataSize());
 		GameRun.Act(Screen + " ModelNameList 0");
 		GameRun.Act(Screen + " numberField1 3001");
@@ -221,11 +227,7 @@ public class ViewerTests
 	[Fact]
 	public void AnExpressionPlaysOverTheBodysMotionWithoutStoppingIt()
 	{
-		GameRun.Play(Screen);
-		CHeckRoleMotion checker = Place<CHeckRoleMotion>("CHeckRoleMotion");
-		checker.m_Models.Add(Model("role-6", "attack", "smile"));
-		checker.m_CreatePoint = Point("point");
-		Frames(1);
+		RoleMotionChecker("attack", "smile");
 		LoadAnimationTable("{ \"Columns\": [\"ID\", \"ClipName\"], \"Rows\": [[3001, \"attack\"], [3002, \"smile\"]] }");
 		GameRun.Act(Screen + " ModelNameList 0");
 		GameRun.Act(Screen + " numberField1 3001");
