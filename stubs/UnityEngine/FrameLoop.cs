@@ -173,11 +173,11 @@ namespace UnityEngine
 			}
 		}
 
-		static readonly Dictionary<string, MethodInfo> s_Methods = new Dictionary<string, MethodInfo>();
+		static readonly Dictionary<(Type, string, int), MethodInfo> s_Methods = new Dictionary<(Type, string, int), MethodInfo>();
 
 		public static MethodInfo FindMethod(Type type, string name, int argCount)
 		{
-			string key = type.FullName + ":" + name + ":" + argCount;
+			(Type, string, int) key = (type, name, argCount);
 			MethodInfo found;
 			if (!s_Methods.TryGetValue(key, out found))
 				s_Methods[key] = found = LookUp(type, name, argCount);
@@ -292,6 +292,16 @@ namespace UnityEngine
 			return s_Frame > c.m_WaitFrame;
 		}
 
+		/// <summary>Sends the message to every live component that has started.</summary>
+		static void SendToStarted(string message)
+		{
+			foreach (Component c in s_Components.ToArray())
+			{
+				if (IsLive(c) && s_Started.Contains(c))
+					Call(c, message);
+			}
+		}
+
 		/// <summary>One frame.</summary>
 		public static void Step()
 		{
@@ -303,11 +313,7 @@ namespace UnityEngine
 					Call(c, "Start");
 				}
 			}
-			foreach (Component c in s_Components.ToArray())
-			{
-				if (IsLive(c) && s_Started.Contains(c))
-					Call(c, "Update");
-			}
+			SendToStarted("Update");
 			foreach (Coroutine c in s_Coroutines.ToArray())
 			{
 				if (c.m_Owner == null || !c.m_Owner.gameObject.m_Active)
@@ -320,16 +326,8 @@ namespace UnityEngine
 				if (i.m_Time <= s_Time + 0.0001f && s_Invokes.Remove(i))
 					Call(i.m_Owner, i.m_Method);
 			}
-			foreach (Component c in s_Components.ToArray())
-			{
-				if (IsLive(c) && s_Started.Contains(c))
-					Call(c, "LateUpdate");
-			}
-			foreach (Component c in s_Components.ToArray())
-			{
-				if (IsLive(c) && s_Started.Contains(c))
-					Call(c, "OnGUI");
-			}
+			SendToStarted("LateUpdate");
+			SendToStarted("OnGUI");
 			GUI.EndFrame();
 			foreach (KeyValuePair<Object, float> d in s_Destroys.ToArray())
 			{
