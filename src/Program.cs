@@ -148,7 +148,8 @@ public static class Program
 		Component script;
 		if (!s_Placed.TryGetValue(className, out script) || script == null)
 		{
-			script = GameObject.Find(className) == null ? null : GameObject.Find(className).GetComponent(type);
+			GameObject placed = GameObject.Find(className);
+			script = placed == null ? null : placed.GetComponent(type);
 			if (script == null)
 			{
 				script = new GameObject(className).AddComponent(type);
@@ -165,16 +166,20 @@ public static class Program
 			else
 				return;
 		}
+		MethodInfo oneArgument = FrameLoop.FindMethod(type, entry, 1);
+		Type argumentType = oneArgument == null ? null : oneArgument.GetParameters()[0].ParameterType;
+		MethodInfo shared = type.GetMethod(entry, BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null);
+		iGUIElement element = Element(script, entry);
 		if (FrameLoop.FindMethod(type, entry, 0) != null)
 			FrameLoop.Call(script, entry);
-		else if (FrameLoop.FindMethod(type, entry, 1) != null && FrameLoop.FindMethod(type, entry, 1).GetParameters()[0].ParameterType == typeof(Collider))
+		else if (argumentType == typeof(Collider))
 			FrameLoop.Call(script, entry, s_PlayerCollider);
-		else if (type.GetMethod(entry, BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null) != null)
-			StartShared(type.GetMethod(entry, BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null));
-		else if (FrameLoop.FindMethod(type, entry, 1) != null && typeof(iGUIElement).IsAssignableFrom(FrameLoop.FindMethod(type, entry, 1).GetParameters()[0].ParameterType))
+		else if (shared != null)
+			StartShared(shared);
+		else if (argumentType != null && typeof(iGUIElement).IsAssignableFrom(argumentType))
 			FrameLoop.Call(script, entry, Element(script, entry.Split('_')[0]));
-		else if (Element(script, entry) != null)
-			UseElement(Element(script, entry), value);
+		else if (element != null)
+			UseElement(element, value);
 		else if (FrameLoop.FindMethod(type, "OnGUI", 0) != null)
 			GUI.Click(value == null ? entry : entry + " " + value);
 		else
