@@ -5,7 +5,7 @@ using UnityEngine;
 
 /// <summary>
 /// Part of the battle system's stand-in: turn-based combat, skills, monsters' AI and rendering are
-/// not rebuilt. It holds a battle's fighters (the party from the game state, monsters as numbered
+/// not rebuilt. It holds a battle's fighters (the party from the game state, the rest as numbered
 /// placeholders), runs its rounds and its script (FS and the battle's id in three digits), and
 /// ends it. A round's fighting is not played: at its end the player says how the fight went (won,
 /// lost, or on to the next round). While the script holds the battle (StorySuspend) nothing
@@ -20,8 +20,11 @@ public class FightSceneManager
 	/// The battle data (which monsters a battle has, and their values) is not in the first commit.
 	/// Every battle gets monsters 0 to 6, as far as the scripts reach (FS338 reaches 6), with HP
 	/// above every mark a script waits for (FS169 waits for 250000) and the party's 100 MP and AP.
+	/// The party's fighters likewise reach slot 1 (FS001, FS169, FS494, FS554 and FS672 read it,
+	/// their comments name a guest ally): a slot the game's party leaves empty gets a placeholder.
 	/// </summary>
 	const int MonsterCount = 7;
+	const int PartyCount = 2;
 	const int MonsterHP = 1000000;
 
 	/// <summary>
@@ -60,15 +63,24 @@ public class FightSceneManager
 			fighter.SetAP(role.m_AP);
 			m_PartyRoles.Add(fighter);
 		}
+		for (int i = m_PartyRoles.Count; i < PartyCount; i++)
+			m_PartyRoles.Add(Placeholder<M_Character>("party fighter " + i));
 		for (int i = 0; i < MonsterCount; i++)
 		{
-			M_Monster monster = (M_Monster)Add(typeof(M_Monster), "monster " + i);
+			M_Monster monster = Placeholder<M_Monster>("monster " + i);
 			monster.m_Model = monster.gameObject;
-			monster.SetHP(MonsterHP);
-			monster.SetMP(C_RoleDataEx.StartMaxValue);
-			monster.SetAP(C_RoleDataEx.StartMaxValue);
 			m_Monsters.Add(monster);
 		}
+	}
+
+	/// <summary>A numbered placeholder fighter, with the values every monster has.</summary>
+	T Placeholder<T>(string name) where T : M_Character
+	{
+		T fighter = (T)Add(typeof(T), name);
+		fighter.SetHP(MonsterHP);
+		fighter.SetMP(C_RoleDataEx.StartMaxValue);
+		fighter.SetAP(C_RoleDataEx.StartMaxValue);
+		return fighter;
 	}
 
 	Component Add(Type type, string name)

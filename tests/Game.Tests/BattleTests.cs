@@ -84,6 +84,15 @@ public class BattleTests
 		Assert.Empty(FrameLoop.Errors);
 	}
 
+	/// <summary>CME15006 leaves the hero alone just before battle 169, whose script reads party slot 1.</summary>
+	[Fact]
+	public void AScriptReadsAPartySlotTheGamesPartyDoesNotFill()
+	{
+		string output = GameRun.Play("CME15006 DoTalk", "1");
+		Assert.Contains("motion: party fighter 1 plays 610\nbattle 169: lost\nstory: ME15006 ends\nstory: ME15007", output);
+		Assert.Empty(FrameLoop.Errors);
+	}
+
 	[Theory]
 	[InlineData(1, false, true)]
 	[InlineData(1, true, true)]
