@@ -216,11 +216,10 @@ public static class GameTalk
 		return Data.GetQuestState(questId) == Enum_QuestState.Active;
 	}
 
-	// Missions: a mission's id is also the flag that tells it was shown.
+	// Missions: a mission's id is also the flag that tells it was finished; showing it leaves the flag off.
 
 	public static void ShowMissionMsg(int missionId)
 	{
-		Data.FlagON(missionId);
 		Show("mission: " + missionId);
 	}
 

@@ -33,11 +33,15 @@ public class UI_TalkDialog : MonoBehaviour
 		m_Content = content;
 	}
 
+	/// <summary>Shows the line; with options set, it is the prompt of their menu.</summary>
 	public void Open()
 	{
 		m_Visible = true;
 		m_OpenFrame = Time.frameCount;
-		Console.Out.WriteLine(m_Name + ": " + m_Content);
+		if (m_SelectItems.Count > 0)
+			ShowTalkSelectMenu(m_Name + ": " + m_Content);
+		else
+			Console.Out.WriteLine(m_Name + ": " + m_Content);
 	}
 
 	public void Close()

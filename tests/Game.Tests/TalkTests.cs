@@ -76,17 +76,28 @@ public class TalkTests
 	}
 
 	[Fact]
-	public void FlagsFollowMissionsShownAndPartnersInTheParty()
+	public void OptionsSetBeforeALineAreAskedWithItThenCleared()
+	{
+		string output = GameRun.Play("Talk1608", "2", "Quest4525 RunQuest", "1");
+		Assert.Contains("menu: (2525): 嗯嗯，那你要現在再幫我問問她嗎？\n  1. 要\n  2. 不要\n> 1\n(-1): 也好，我就再去一次吧。\n", output);
+	}
+
+	[Fact]
+	public void ShownMissionLeavesItsFlagOffSoItsZoneEventRuns()
+	{
+		string output = GameRun.Play("CME14005 DoTalk", "1", "CME11003 DoTalk", "CME11003 DoTalk", "ATp10001", "Partner2");
+		Assert.Contains("> Partner2\nguide: 131\nparty: 2 joins\n", output);
+		Assert.Equal("Partner2", Data.GetRoleData(2).BaseRoleData.Name);
+	}
+
+	[Fact]
+	public void FlagsFollowPartnersInTheParty()
 	{
 		GameRun.Play();
-		GameTalk.ShowMissionMsg(9023);
 		GameTalk.AddPartner(3, true);
-		Assert.True(GameTalk.GetFlag(9023));
 		Assert.True(GameTalk.GetFlag(3));
 		GameTalk.RemovePartner(3, false);
-		GameTalk.FlagOFF(9023);
 		Assert.False(GameTalk.GetFlag(3));
-		Assert.False(GameTalk.GetFlag(9023));
 	}
 
 	[Fact]
