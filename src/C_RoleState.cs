@@ -3,7 +3,10 @@ using UnityEngine;
 /// <summary>Where a role (an NPC, or -1 the player) stands in the world and how it shows.</summary>
 public class C_RoleState
 {
-	public int m_MapID;
+	/// <summary>The map a role is on before any step places it: none known.</summary>
+	public const int NoMap = -1;
+
+	public int m_MapID = NoMap;
 	public Vector3 m_Pos;
 	public float m_Dir;
 	public bool m_Hide;

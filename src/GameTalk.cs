@@ -344,6 +344,19 @@ public static class GameTalk
 			else
 				role.ChangeHealth(hp, mp, ap);
 		}
+		ShowPartyHealth();
+	}
+
+	/// <summary>One line of each party member's HP, MP and AP.</summary>
+	static void ShowPartyHealth()
+	{
+		List<string> members = new List<string>();
+		foreach (int id in Data.GetParty())
+		{
+			C_RoleDataEx role = Data.GetRoleData(id);
+			members.Add(id + " HP " + role.m_HP + "/" + role.m_MaxHP + " MP " + role.m_MP + "/" + role.m_MaxMP + " AP " + role.m_AP + "/" + role.m_MaxAP);
+		}
+		Show("party health: " + string.Join(", ", members));
 	}
 
 	public static void RestorePartyHealth(int hp, int mp, int ap)
@@ -368,6 +381,7 @@ public static class GameTalk
 		C_RoleDataEx role = Data.GetRoleData(roleId == PLAYER ? Data.m_PlayerID : roleId);
 		if (role != null)
 			role.ChangeHealth(hp, mp, ap);
+		ShowPartyHealth();
 	}
 
 	public static int GetPlayerLevel(int partnerId)
@@ -518,6 +532,8 @@ public static class GameTalk
 		Data.PlaceRole(roleId, mapId, new Vector3(x, y, z), dir);
 		if (roleId == PLAYER)
 			Show("map: " + mapId + " at " + new Vector3(x, y, z) + " facing " + dir);
+		else
+			Show("role " + roleId + " moves to map " + mapId);
 	}
 
 	public static void ChangeRoleMap(int roleId, int mapId)
@@ -599,6 +615,8 @@ public static class GameTalk
 	public static void HideRole(int roleId, bool bHide = true)
 	{
 		Role(roleId).m_Hide = bHide;
+		if (roleId != PLAYER)
+			Show("role " + roleId + (bHide ? " hidden" : " shown"));
 	}
 
 	public static void SetNoCollider(int roleId, bool bNoCollider = true)
@@ -609,11 +627,29 @@ public static class GameTalk
 	public static void DisableRole(int roleId, bool bDisable)
 	{
 		Role(roleId).m_Disable = bDisable;
+		if (roleId != PLAYER)
+			Show("role " + roleId + (bDisable ? " disabled" : " enabled"));
 	}
 
 	public static bool IsDisableRole(int roleId)
 	{
 		return Role(roleId).m_Disable;
+	}
+
+	/// <summary>
+	/// Whether the NPC the player acts on has left the field: hidden, disabled, without its collider,
+	/// or placed on another map than the player's (a role never placed is where the player meets it).
+	/// Says so when it has.
+	/// </summary>
+	public static bool IsNpcGone(int roleId)
+	{
+		if (roleId == PLAYER)
+			return false;
+		C_RoleState role = Role(roleId);
+		if (!role.m_Hide && !role.m_Disable && !role.m_NoCollider && (role.m_MapID == C_RoleState.NoMap || role.m_MapID == Data.m_MapID))
+			return false;
+		Show("role " + roleId + " is not there");
+		return true;
 	}
 
 	/// <summary>Hides every role placed on the map, the player aside.</summary>
@@ -715,6 +751,7 @@ public static class GameTalk
 
 	public static void SetCameraDOFEffect(bool on)
 	{
+		CameraControlSystem.SetDOFEffect(on);
 	}
 
 	public static void SetCameraNormalMode()
@@ -724,6 +761,7 @@ public static class GameTalk
 
 	public static void SetCameraData(float distance, float yaw, float pitch)
 	{
+		CameraControlSystem.SetCameraData(distance, yaw, pitch);
 	}
 
 	// Cutscenes: a story is a class named by the caller, put on its own object.

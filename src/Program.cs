@@ -135,6 +135,8 @@ public static class Program
 			npcId = number.Success ? int.Parse(number.Value) : 0;
 		}
 		Swd6Application.instance.m_ExploreSystem.m_TalkNpcID = npcId;
+		if (GameTalk.IsNpcGone(npcId))
+			return;
 
 		if (IsStory(type) && entry == null)
 			GameTalk.PlayStory(Swd6Application.instance.m_GameDataSystem.m_MapID, className);

@@ -92,6 +92,13 @@ public class FieldTests
 	}
 
 	[Fact]
+	public void RoleThatLeftTheFieldIsNotThere()
+	{
+		string output = GameRun.Play("M1001_LockGame DoTalk 4811", "1", "M1001_LockGame DoTalk 4811");
+		Assert.EndsWith("> M1001_LockGame DoTalk 4811\nrole 4811 is not there", output.TrimEnd());
+	}
+
+	[Fact]
 	public void SavePointOpensTheSaveScreen()
 	{
 		Assert.Contains("save/load screen opens", GameRun.Play("SavePoint"));

@@ -89,7 +89,10 @@ public class PuzzleTests
 	[Fact]
 	public void JackIslandChainMovesOnOnlyOnTheMemoryResult()
 	{
-		string output = GameRun.Play("M29001_JackIslandGame DoTalk 4830", "1", "M29001_JackIslandGame DoTalk 4831", "2");
+		GameRun.Play("M29001_JackIslandGame DoTalk 4830", "1");
+		// The player walks to the role brought in on map 29001; input has ended, so its puzzle fails.
+		Data.PlaceRole(GameTalk.PLAYER, 29001, Vector3.zero, 0f);
+		string output = GameRun.Capture(() => { Program.Act("M29001_JackIslandGame DoTalk 4831"); FrameLoop.RunWhileBusy(36000); });
 		Assert.Contains("memory puzzle", output);
 		Assert.Equal(28002, Data.GetRoleState(4830).m_MapID);
 		Assert.Equal(29001, Data.GetRoleState(4831).m_MapID);
