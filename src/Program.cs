@@ -19,9 +19,13 @@ using iGUI;
 /// named it takes OnTalk where the class declares one, else DoTalk; a cutscene is played with
 /// GameTalk.PlayStory; any other component just runs its Awake, Start and Update. npcId is what
 /// GameTalk.GetNpcID answers during that talk; without it, the number the class name ends with.
+/// A newly placed script's Start runs before its entry, as the engine sends nothing before Start.
 /// An entry that takes a Collider (OnTriggerEnter, OnTriggerExit) gets the player's: the player
 /// walking into or out of the trigger. A static entry (JalvizoByQUARETRA RestartOnTrapDie, the
-/// player dying in a trap) is called as the engine calls it.
+/// player dying in a trap) is called as the engine calls it. An entry that takes one string, int or
+/// float (M_PlaySound PlaySound bell, an animation event's handler) gets the rest of the line as that
+/// value. press &lt;key&gt; (a KeyCode or KEY_ACTION name: press Space, press KA_SENDSKILL) presses
+/// that key for the coming frame and runs the frames as any action does.
 /// While a menu, a question or the naming screen is open, the next line answers it.
 /// A screen of the GUI add-on (a script holding iGUI elements) gets its elements when placed, as
 /// the GUI editor links them; then &lt;Screen&gt; &lt;element&gt; clicks that element and
@@ -119,6 +123,12 @@ public static class Program
 		if (parts.Length == 0)
 			return;
 		string className = parts[0];
+		if (className == "press" && parts.Length == 2)
+		{
+			Input.Press(parts[1]);
+			RunFrames();
+			return;
+		}
 		Type type = FindScript(className);
 		if (type == null)
 		{
@@ -129,7 +139,9 @@ public static class Program
 		string entry = null;
 		if (parts.Length > 1 && !int.TryParse(parts[1], out npcId))
 			entry = parts[1];
-		if (!int.TryParse(parts[parts.Length - 1], out npcId))
+		string value = parts.Length > 2 ? string.Join(" ", parts, 2, parts.Length - 2) : null;
+		object typed = TypedValue(type, entry, value);
+		if (typed != null || !int.TryParse(parts[parts.Length - 1], out npcId))
 		{
 			Match number = Regex.Match(className, "[0-9]+$");
 			npcId = number.Success ? int.Parse(number.Value) : 0;
@@ -139,11 +151,27 @@ public static class Program
 		if (IsStory(type) && entry == null)
 			GameTalk.PlayStory(Swd6Application.instance.m_GameDataSystem.m_MapID, className);
 		else
-			Start(className, type, entry, parts.Length > 2 ? string.Join(" ", parts, 2, parts.Length - 2) : null);
+			Start(className, type, entry, value, typed);
 		RunFrames();
 	}
 
-	static void Start(string className, Type type, string entry, string value)
+	/// <summary>The typed value as the entry's one string, int or float parameter takes it, else null.</summary>
+	static object TypedValue(Type type, string entry, string value)
+	{
+		MethodInfo method = entry == null || value == null ? null : FrameLoop.FindMethod(type, entry, 1);
+		Type parameter = method == null ? null : method.GetParameters()[0].ParameterType;
+		int whole;
+		float number;
+		if (parameter == typeof(string))
+			return value;
+		if (parameter == typeof(int) && int.TryParse(value, out whole))
+			return whole;
+		if (parameter == typeof(float) && float.TryParse(value, out number))
+			return number;
+		return null;
+	}
+
+	static void Start(string className, Type type, string entry, string value, object typed)
 	{
 		Component script;
 		if (!s_Placed.TryGetValue(className, out script) || script == null)
@@ -157,6 +185,7 @@ public static class Program
 			}
 			s_Placed[className] = script;
 		}
+		FrameLoop.StartPending();
 		if (entry == null)
 		{
 			if (FrameLoop.FindMethod(type, "OnTalk", 0) != null)
@@ -174,6 +203,8 @@ public static class Program
 			FrameLoop.Call(script, entry);
 		else if (argumentType == typeof(Collider))
 			FrameLoop.Call(script, entry, s_PlayerCollider);
+		else if (typed != null)
+			FrameLoop.Call(script, entry, typed);
 		else if (shared != null)
 			StartShared(shared);
 		else if (argumentType != null && typeof(iGUIElement).IsAssignableFrom(argumentType))

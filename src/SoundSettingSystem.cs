@@ -1,6 +1,6 @@
 /// <summary>
-/// The player's sound settings. Nothing in the first commit creates it, and its callers play at a
-/// fixed volume while there is none, so Instance stays null until something sets it.
+/// The player's sound settings, created by the application beside its other systems; its callers
+/// play at a fixed volume while there is none.
 /// </summary>
 public class SoundSettingSystem
 {

@@ -19,6 +19,7 @@ public class Swd6Application : MonoBehaviour
 		m_GameDataSystem = new GameDataSystem();
 		m_ExploreSystem = new ExploreSystem();
 		gameStateService = new GameStateService();
+		SoundSettingSystem.Instance = new SoundSettingSystem();
 		gameObject.AddComponent<UI_TalkDialog>();
 		gameObject.AddComponent<UI_UserGuide>();
 		gameObject.AddComponent<UI_Fight>();

@@ -302,8 +302,8 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>One frame.</summary>
-		public static void Step()
+		/// <summary>Calls Start on live components that have not started; the engine sends no other message before it.</summary>
+		public static void StartPending()
 		{
 			foreach (Component c in s_Components.ToArray())
 			{
@@ -313,6 +313,12 @@ namespace UnityEngine
 					Call(c, "Start");
 				}
 			}
+		}
+
+		/// <summary>One frame.</summary>
+		public static void Step()
+		{
+			StartPending();
 			SendToStarted("Update");
 			foreach (Coroutine c in s_Coroutines.ToArray())
 			{

@@ -67,6 +67,14 @@ public class ComponentTests
 	}
 
 	[Fact]
+	public void AZoneSetUpInTheSceneStartsBeforeItsFirstTypedEntry()
+	{
+		NewScene();
+		Place<M_AnimationTrigger>("M_AnimationTrigger").m_AnimationObject = Animated("door", "open", "close");
+		Assert.Equal(Lines("animation: door plays open"), GameRun.Act("M_AnimationTrigger OnTriggerEnter"));
+	}
+
+	[Fact]
 	public void PauseZoneHoldsTheClipWhileThePlayerIsInside()
 	{
 		NewScene();
@@ -299,6 +307,12 @@ public class ComponentTests
 		Assert.Equal(Lines("skill: ghost eye", "-", "camera: Main Camera turns grey", "skill: ends", "camera: Main Camera turns back to colour"), output);
 	}
 
+	[Fact]
+	public void ATypedKeyUsesTheFieldSkill()
+	{
+		Assert.Contains("> press KA_SENDSKILL\nskill: ghost eye\n> press KA_SENDSKILL\nskill: ends\n", GameRun.Play("M_SceneController", "press KA_SENDSKILL", "press KA_SENDSKILL"));
+	}
+
 	[Theory]
 	[InlineData(ePlayerID.SkyDome, "skill: dispel")]
 	[InlineData(ePlayerID.Rain, "skill: shoot")]
@@ -330,6 +344,12 @@ public class ComponentTests
 		});
 		Assert.Equal(Lines("sound: bell", "effect: spark"), output);
 		Assert.Equal(3f, GameObject.Find("spark(Clone)").transform.position.x);
+	}
+
+	[Fact]
+	public void ATypedEntryGetsTheTypedValue()
+	{
+		Assert.EndsWith("> M_PlaySound PlaySound bell tower\nsound: bell tower\n", GameRun.Play("M_PlaySound PlaySound bell tower"));
 	}
 
 	[Fact]

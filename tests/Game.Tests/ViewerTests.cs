@@ -94,7 +94,7 @@ public class ViewerTests
 		Effect_Sound_Demo viewer = Place<Effect_Sound_Demo>("Effect_Sound_Demo");
 		viewer.m_EffectPrefab = prefab;
 		viewer.m_AudioClip = new AudioClip { name = "boom" };
-		Frames(1);
+		Frames(2);
 
 		string counted = GameRun.Act(Screen + " playEffectButton") + Frames(90);
 		Assert.StartsWith("particles: fire(Clone) plays\nanimation: fire(Clone) plays burst\nsound: boom\nlabel TimeLabel: 0.03\n", counted);
