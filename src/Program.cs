@@ -25,7 +25,8 @@ using iGUI;
 /// player dying in a trap) is called as the engine calls it. An entry that takes one string, int or
 /// float (M_PlaySound PlaySound bell, an animation event's handler) gets the rest of the line as that
 /// value. press &lt;key&gt; (a KeyCode or KEY_ACTION name: press Space, press KA_SENDSKILL) presses
-/// that key for the coming frame and runs the frames as any action does.
+/// that key for the coming frame and runs the frames as any action does. travel &lt;mapId&gt; takes
+/// the player to that map at its origin, facing 0 (GameTalk.ChangeMap), and runs the frames.
 /// While a menu, a question or the naming screen is open, the next line answers it.
 /// A screen of the GUI add-on (a script holding iGUI elements) gets its elements when placed, as
 /// the GUI editor links them; then &lt;Screen&gt; &lt;element&gt; clicks that element and
@@ -126,6 +127,13 @@ public static class Program
 		if (className == "press" && parts.Length == 2)
 		{
 			Input.Press(parts[1]);
+			RunFrames();
+			return;
+		}
+		int mapId;
+		if (className == "travel" && parts.Length == 2 && int.TryParse(parts[1], out mapId))
+		{
+			GameTalk.ChangeMap(mapId, 0f, 0f, 0f, 0f);
 			RunFrames();
 			return;
 		}
