@@ -12,7 +12,7 @@ namespace UnityEngine
 	{
 		internal List<AnimationState> m_States = new List<AnimationState>();
 
-		/// <summary>The default clip, which Play() plays and which plays by itself when the component starts.</summary>
+		/// <summary>The default clip, which Play() plays and which plays by itself as the component wakes and whenever it is enabled.</summary>
 		public AnimationClip clip { get; set; }
 
 		/// <summary>Kept; the stand-in's clips play once whatever it says.</summary>
@@ -113,7 +113,7 @@ namespace UnityEngine
 		{
 		}
 
-		void Start()
+		void OnEnable()
 		{
 			if (clip != null && this[clip.name] != null)
 				Play(clip.name);

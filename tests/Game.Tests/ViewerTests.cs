@@ -94,7 +94,7 @@ public class ViewerTests
 		Effect_Sound_Demo viewer = Place<Effect_Sound_Demo>("Effect_Sound_Demo");
 		viewer.m_EffectPrefab = prefab;
 		viewer.m_AudioClip = new AudioClip { name = "boom" };
-		Frames(2);
+		Frames(1);
 
 		string counted = GameRun.Act(Screen + " playEffectButton") + Frames(90);
 		Assert.StartsWith("particles: fire(Clone) plays\nanimation: fire(Clone) plays burst\nsound: boom\nlabel TimeLabel: 0.03\n", counted);
@@ -178,10 +178,11 @@ public class ViewerTests
 	{
 		GameRun.Play();
 		GameObject actor = Model("mage", "cast");
+		actor.animation.enabled = false;
 		actor.animation.clip = actor.animation["cast"].clip;
 		actor.AddComponent<AnimationDemo>().m_Effect = (GameObject)Resources.Load("Effects/fire");
 
-		Assert.Equal("animation: mage plays cast\neffect: fire\nanimation: mage plays cast\neffect: fire\nanimation: mage plays cast\n", Frames(62));
+		Assert.Equal("animation: mage plays cast\neffect: fire\nanimation: mage plays cast\neffect: fire\nanimation: mage plays cast\n", GameRun.Capture(() => actor.animation.enabled = true) + Frames(62));
 		Assert.Empty(FrameLoop.Errors);
 	}
 
