@@ -90,9 +90,8 @@ public class PuzzleTests
 	public void JackIslandChainMovesOnOnlyOnTheMemoryResult()
 	{
 		GameRun.Play("M29001_JackIslandGame DoTalk 4830", "1");
-		// The player walks to the role brought in on map 29001; input has ended, so its puzzle fails.
-		Data.PlaceRole(GameTalk.PLAYER, 29001, Vector3.zero, 0f);
-		string output = GameRun.Capture(() => { Program.Act("M29001_JackIslandGame DoTalk 4831"); FrameLoop.RunWhileBusy(36000); });
+		// The player travels to map 29001 and walks to the role brought in there; input has ended, so its puzzle fails.
+		string output = GameRun.Capture(() => { Program.Act("travel 29001"); Program.Act("M29001_JackIslandGame DoTalk 4831"); FrameLoop.RunWhileBusy(36000); });
 		Assert.Contains("memory puzzle", output);
 		Assert.Equal(28002, Data.GetRoleState(4830).m_MapID);
 		Assert.Equal(29001, Data.GetRoleState(4831).m_MapID);
