@@ -79,6 +79,7 @@ public class ComponentTests
 	{
 		NewScene();
 		Animation mill = Animated("mill", "turn");
+		mill.enabled = false;
 		mill.clip = mill["turn"].clip;
 		GameObject zoneObject;
 		M_AnimationTriggerPause zone = Inactive<M_AnimationTriggerPause>("zone", out zoneObject);
@@ -87,6 +88,7 @@ public class ComponentTests
 		string output = GameRun.Capture(() =>
 		{
 			zoneObject.active = true;
+			mill.enabled = true;
 			GameRun.Frames(1);
 			FrameLoop.Call(zone, "OnTriggerEnter", Player);
 			GameRun.Frames(90);
@@ -520,6 +522,7 @@ public class ComponentTests
 		NewScene();
 		Animation hit = Animated("hit", "burst");
 		hit.clip = hit["burst"].clip;
+		hit.Play();
 		hit.transform.rotation = new Quaternion(0f, 0.7071068f, 0f, 0.7071068f);
 		M_DestroyHitEffect effect = hit.gameObject.AddComponent<M_DestroyHitEffect>();
 		effect.m_LifeTime = 0f;
