@@ -12,12 +12,10 @@ public class C_RoleState
 	public bool m_Hide;
 	public bool m_NoCollider;
 	public bool m_Disable;
-	public bool m_HairLight = true;
 	public int m_Motion;
 	public int m_QueuedMotion;
 	/// <summary>Simulated time at which the current motion ends.</summary>
 	public float m_MotionEnd;
 	/// <summary>Simulated time at which the current walk arrives.</summary>
 	public float m_MoveEnd;
-	public int m_ShowItem;
 }

@@ -18,7 +18,6 @@ public static class GameTalk
 	/// <summary>A motion, a walk or a story's unknown length lasts this long (clip data is not in the first commit).</summary>
 	const float MotionTime = 1f;
 
-	static float s_RoleDirSpeed = 300f;
 	static bool s_QuestAccepted;
 	/// <summary>The quest whose menu is open, 0 when none is.</summary>
 	static int s_QuestMenu;
@@ -59,7 +58,7 @@ public static class GameTalk
 	}
 
 	/// <summary>A party character (or -1, the one played) is named by its name, anyone else by the NPC table.</summary>
-	static string GetRoleName(int roleId)
+	internal static string GetRoleName(int roleId)
 	{
 		int id = roleId == PLAYER ? Data.m_PlayerID : roleId;
 		if (id >= Data.GetMinID() && id <= Data.GetMaxID())
@@ -79,7 +78,7 @@ public static class GameTalk
 	}
 
 	/// <summary>A numbered text is shown as its id: the text table is not in the first commit.</summary>
-	static string TextID(int msgId)
+	internal static string TextID(int msgId)
 	{
 		return "#" + msgId;
 	}
@@ -144,11 +143,7 @@ public static class GameTalk
 
 	public static IEnumerator ShowTalkSelectMenu(string prompt)
 	{
-		UI_TalkDialog.Instance.ShowTalkSelectMenu(GameDataDB.TransStringByLanguageType(prompt));
-		yield return null;
-		while (GetTalkSelectID() <= 0)
-			yield return null;
-		yield return null;
+		return FightTalk.ShowTalkSelectMenu(prompt);
 	}
 
 	public static int GetTalkSelectID()
@@ -566,7 +561,7 @@ public static class GameTalk
 
 	public static void SetRoleDirSpeed(float speed)
 	{
-		s_RoleDirSpeed = speed;
+		// Turns are not shown, so neither is their speed.
 	}
 
 	/// <summary>Turns the role to the heading, at the speed last set; the two motions play with the turn.</summary>
@@ -671,20 +666,18 @@ public static class GameTalk
 		}
 	}
 
+	/// <summary>Nothing is drawn, so the hair light shows nothing.</summary>
 	public static void SetRoleHairLight(int roleId, bool on)
 	{
-		Role(roleId).m_HairLight = on;
 	}
 
+	/// <summary>Nothing is drawn, so a held item shows nothing; neither does taking it away.</summary>
 	public static void RoleShowItem(int roleId, int itemId, int slot)
 	{
-		Role(roleId).m_ShowItem = itemId;
 	}
 
 	public static void RoleHideItem(int roleId, int itemId, int slot)
 	{
-		if (Role(roleId).m_ShowItem == itemId)
-			Role(roleId).m_ShowItem = 0;
 	}
 
 	// The player and maps.
@@ -739,8 +732,7 @@ public static class GameTalk
 	/// <summary>Fades to alpha (1 black, 0 clear) and waits as long; the default length is not in the code, 1 s is taken.</summary>
 	public static IEnumerator WaitFadeTime(float alpha, float time = 1f)
 	{
-		CameraControlSystem.FadeTo(alpha, time);
-		yield return new WaitForSeconds(time);
+		return FightTalk.WaitFadeTime(alpha, time);
 	}
 
 	public static void SetCameraLookAt(string cameraObject, string targetObject)
@@ -840,8 +832,7 @@ public static class GameTalk
 
 	public static IEnumerator StartUserGuide(int guideId)
 	{
-		UI_UserGuide.Instance.StartUserGuide(guideId);
-		return WaitUntil(() => !UI_UserGuide.Instance.IsVisible());
+		return FightTalk.StartUserGuide(guideId);
 	}
 
 	public static IEnumerator OpenSaveLoad()
@@ -993,6 +984,6 @@ public static class GameTalk
 
 	public static IEnumerator WaitTime(float seconds)
 	{
-		yield return new WaitForSeconds(seconds);
+		return FightTalk.WaitTime(seconds);
 	}
 }

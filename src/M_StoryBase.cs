@@ -180,23 +180,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	/// <summary>The speaker is the number of the speaking Role_N, named as in a talk; its sign is a display flag no code explains.</summary>
 	static string Speaker(int speaker)
 	{
-		GameDataSystem data = Swd6Application.instance.m_GameDataSystem;
-		int id = Math.Abs(speaker);
-		string name;
-		if (id >= data.GetMinID() && id <= data.GetMaxID())
-			name = data.GetRoleData(id).BaseRoleData.FamilyName + data.GetRoleData(id).BaseRoleData.Name;
-		else
-		{
-			S_NpcData npc = GameDataDB.NpcDB.GetData(id);
-			name = npc != null ? npc.Name : string.Empty;
-		}
-		return name + "(" + speaker + ")";
-	}
-
-	/// <summary>A numbered text is shown as its id: the text table is not in the first commit.</summary>
-	static string Text(int textId)
-	{
-		return "#" + textId;
+		return GameTalk.GetRoleName(Math.Abs(speaker)) + "(" + speaker + ")";
 	}
 
 	// Flow.
@@ -274,12 +258,12 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void CameraStartToLookAtPoint(string cameraName, string pointName)
 	{
-		Do(() => Show("camera: " + cameraName + " looks at " + pointName));
+		Do(() => GameTalk.SetCameraLookAt(cameraName, pointName));
 	}
 
 	protected void CameraStartToLookAtObject(string cameraName, string objectName)
 	{
-		Do(() => Show("camera: " + cameraName + " looks at " + objectName));
+		Do(() => GameTalk.SetCameraLookAt(cameraName, objectName));
 	}
 
 	/// <summary>Alpha 1 is black, 0 clear; the fade runs on while the next steps go on.</summary>
@@ -574,17 +558,12 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void StoryObject_Move_PlayAnim(string objectName, string pointName, int motionId, float speed, bool flag = false)
 	{
-		Do(() =>
-		{
-			Show(objectName + " moves to " + pointName + " (motion " + motionId + ")");
-			StartMove(objectName, pointName, MotionTime);
-		});
+		CharacterMove(objectName, pointName, motionId, speed, 1, flag);
 	}
 
 	protected void StoryObject_Move_PlayAnim_Wait(string objectName, string pointName, int motionId, float speed)
 	{
-		StoryObject_Move_PlayAnim(objectName, pointName, motionId, speed);
-		Wait_StoryObject_Move(objectName, pointName);
+		CharacterMoveAndWait(objectName, pointName, motionId, speed);
 	}
 
 	protected void Wait_StoryObject_Move(string objectName, string pointName)
@@ -630,7 +609,7 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void StoryObject_TurnHead(string objectName, int mode = 0, float seconds = 0.4f, float hold = 4f)
 	{
-		Do(() => Show(objectName + " turns its head (" + mode + ")"));
+		Character_TurnHead(objectName, mode, seconds, hold);
 	}
 
 	protected void StoryObject_RotateTo_Angle(string objectName, float angle, float seconds = 0f)
@@ -685,12 +664,12 @@ public abstract class M_StoryBase : MonoBehaviour
 
 	protected void CreateEffect_StoryObject(string objectName, int effectId, string bone = "")
 	{
-		Do(() => Show(EffectOn(effectId, objectName, bone)));
+		CreateEffect_Character(objectName, effectId, bone);
 	}
 
 	protected void DestroyEffect_StoryObject(string objectName, int effectId, string bone = "")
 	{
-		Do(() => Show(EffectOn(effectId, objectName, bone) + " ends"));
+		DestroyEffect_Character(objectName, effectId, bone);
 	}
 
 	protected void CreateEffect_Point(string pointName, int effectId)
@@ -714,7 +693,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	/// <summary>A spoken line, held until it is read.</summary>
 	protected void ShowSubtitleMacro(int speaker, int textId)
 	{
-		Wait(() => ShowAndRead(Speaker(speaker) + ": " + Text(textId)));
+		Wait(() => ShowAndRead(Speaker(speaker) + ": " + GameTalk.TextID(textId)));
 	}
 
 	protected void ShowSubtitleMacro(int speaker, string text)
@@ -725,7 +704,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	/// <summary>A line left up, not waited for: WaitAnyKey waits for it.</summary>
 	protected void ShowSubtitle(int speaker, int textId)
 	{
-		Do(() => Show(Speaker(speaker) + ": " + Text(textId)));
+		Do(() => Show(Speaker(speaker) + ": " + GameTalk.TextID(textId)));
 	}
 
 	protected void ShowSubtitle(int speaker, string text)
@@ -760,7 +739,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	/// <summary>A caption in the middle of the screen, held until read.</summary>
 	protected void ShowFullScreenSubtitleMacro(int textId, int a = 2, int b = 2)
 	{
-		Wait(() => ShowAndRead("caption: " + Text(textId)));
+		Wait(() => ShowAndRead("caption: " + GameTalk.TextID(textId)));
 	}
 
 	protected void ShowFullScreenSubtitleMacro(string text, int a = 2, int b = 2)
@@ -771,7 +750,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	/// <summary>A caption left up until HideFullScreenSubtitle.</summary>
 	protected void ShowFullScreenSubtitle(int textId, int a, int b)
 	{
-		Do(() => Show("caption: " + Text(textId)));
+		Do(() => Show("caption: " + GameTalk.TextID(textId)));
 	}
 
 	protected void HideFullScreenSubtitle()
@@ -783,7 +762,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	{
 		Do(() =>
 		{
-			Show("voice-over: " + Text(textId));
+			Show("voice-over: " + GameTalk.TextID(textId));
 			m_VoiceFrame = Time.frameCount;
 		});
 	}
