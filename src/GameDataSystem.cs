@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The save-game state, kept in memory: story flags, quests, missions, items and money, the party
-/// and its favourability, achievements, eggs, unlocked systems, the played character, the current
-/// map with the player's position, and where every role stands.
+/// The save-game state, kept in memory: story flags (finished missions among them), quests, items
+/// and money, the party and its favourability, achievements, eggs, the played character, and where
+/// every role stands, the player's map and position among them.
 /// </summary>
 public class GameDataSystem
 {
@@ -17,23 +17,17 @@ public class GameDataSystem
 	public int m_EggNumber;
 	/// <summary>Play-throughs so far; the first game is the first.</summary>
 	public int m_PlayGameCount = 1;
-	public int m_MapID;
-	public Vector3 m_PlayerPos;
-	public float m_PlayerDir;
+	public int m_MapID { get { return m_RoleStates[-1].m_MapID; } }
+	public Vector3 m_PlayerPos { get { return m_RoleStates[-1].m_Pos; } }
+	public float m_PlayerDir { get { return m_RoleStates[-1].m_Dir; } }
 
 	readonly HashSet<int> m_Flags = new HashSet<int>();
 	readonly Dictionary<int, Enum_QuestState> m_Quests = new Dictionary<int, Enum_QuestState>();
-	readonly HashSet<int> m_FinishedMissions = new HashSet<int>();
 	readonly Dictionary<int, int> m_Items = new Dictionary<int, int>();
 	readonly Dictionary<int, C_RoleDataEx> m_Roles = new Dictionary<int, C_RoleDataEx>();
 	readonly List<int> m_Party = new List<int>();
 	readonly Dictionary<KeyValuePair<int, int>, int> m_Favorability = new Dictionary<KeyValuePair<int, int>, int>();
 	readonly HashSet<int> m_Achievements = new HashSet<int>();
-	readonly HashSet<int> m_MobGuards = new HashSet<int>();
-	/// <summary>Systems, menus and mounts the story has opened, by name.</summary>
-	readonly HashSet<string> m_Opened = new HashSet<string>();
-	/// <summary>Pot-realm facility levels by facility name; a facility not yet upgraded is at level 1.</summary>
-	readonly Dictionary<string, int> m_FacilityLevels = new Dictionary<string, int>();
 	readonly Dictionary<int, C_RoleState> m_RoleStates = new Dictionary<int, C_RoleState>();
 
 	public GameDataSystem()
@@ -41,6 +35,8 @@ public class GameDataSystem
 		for (int id = MinRoleID; id <= MaxRoleID; id++)
 			m_Roles[id] = new C_RoleDataEx();
 		m_Party.Add(MinRoleID);
+		// The player is on map 0 until the first map change.
+		m_RoleStates[-1] = new C_RoleState { m_MapID = 0 };
 	}
 
 	// Story flags.
@@ -68,7 +64,7 @@ public class GameDataSystem
 			FlagOFF(flag);
 	}
 
-	// Quests and missions.
+	// Quests.
 
 	public void SetQuestState(int questId, Enum_QuestState state)
 	{
@@ -80,16 +76,6 @@ public class GameDataSystem
 	{
 		Enum_QuestState state;
 		return m_Quests.TryGetValue(questId, out state) ? state : (Enum_QuestState?)null;
-	}
-
-	public void FinishMission(int missionId)
-	{
-		m_FinishedMissions.Add(missionId);
-	}
-
-	public bool IsMissionFinished(int missionId)
-	{
-		return m_FinishedMissions.Contains(missionId);
 	}
 
 	// Items and money.
@@ -159,17 +145,7 @@ public class GameDataSystem
 		m_Favorability[new KeyValuePair<int, int>(fromId, toId)] = GetFavorability(fromId, toId) + amount;
 	}
 
-	public void AddMobGuard(int mobId)
-	{
-		m_MobGuards.Add(mobId);
-	}
-
-	public bool HasMobGuard(int mobId)
-	{
-		return m_MobGuards.Contains(mobId);
-	}
-
-	// Achievements, unlocked systems and facilities.
+	// Achievements and facilities.
 
 	public void AddAchievement(int id)
 	{
@@ -181,30 +157,15 @@ public class GameDataSystem
 		return m_Achievements.Contains(id);
 	}
 
-	public void Open(string what)
-	{
-		m_Opened.Add(what);
-	}
-
-	public bool IsOpened(string what)
-	{
-		return m_Opened.Contains(what);
-	}
-
+	/// <summary>No script upgrades a pot-realm facility, so every facility is at level 1.</summary>
 	public int GetFacilityLevel(string facility)
 	{
-		int level;
-		return m_FacilityLevels.TryGetValue(facility, out level) ? level : 1;
-	}
-
-	public void SetFacilityLevel(string facility, int level)
-	{
-		m_FacilityLevels[facility] = level;
+		return 1;
 	}
 
 	// Roles in the world.
 
-	/// <summary>The role's state, made on first use; -1 is the player, who stands where the game data says.</summary>
+	/// <summary>The role's state, made on first use; -1 is the player.</summary>
 	public C_RoleState GetRoleState(int roleId)
 	{
 		C_RoleState state;
@@ -213,28 +174,16 @@ public class GameDataSystem
 			state = new C_RoleState();
 			m_RoleStates[roleId] = state;
 		}
-		if (roleId == -1)
-		{
-			state.m_MapID = m_MapID;
-			state.m_Pos = m_PlayerPos;
-			state.m_Dir = m_PlayerDir;
-		}
 		return state;
 	}
 
-	/// <summary>Places a role; placing the player (-1) moves the player on the current map's data.</summary>
+	/// <summary>Places a role; placing the player (-1) moves the player.</summary>
 	public void PlaceRole(int roleId, int mapId, Vector3 pos, float dir)
 	{
 		C_RoleState state = GetRoleState(roleId);
 		state.m_MapID = mapId;
 		state.m_Pos = pos;
 		state.m_Dir = dir;
-		if (roleId == -1)
-		{
-			m_MapID = mapId;
-			m_PlayerPos = pos;
-			m_PlayerDir = dir;
-		}
 	}
 
 	public IEnumerable<KeyValuePair<int, C_RoleState>> GetRoleStates()

@@ -226,7 +226,6 @@ public static class GameTalk
 	public static void FinishMission(int missionId)
 	{
 		Data.FlagON(missionId);
-		Data.FinishMission(missionId);
 		Show("mission done: " + missionId);
 	}
 
@@ -803,9 +802,9 @@ public static class GameTalk
 		return WaitUntil(() => !UI_Fight.Instance.IsFighting());
 	}
 
+	/// <summary>No script asks for the mob guards a script adds, so none is kept.</summary>
 	public static void AddMobGuard(int mobId)
 	{
-		Data.AddMobGuard(mobId);
 	}
 
 	// Audio.
@@ -901,7 +900,6 @@ public static class GameTalk
 
 	static void OpenSystem(string system)
 	{
-		Data.Open(system);
 		Show("system opened: " + system);
 	}
 
