@@ -221,7 +221,6 @@ public static class GameTalk
 	public static void FinishMission(int missionId)
 	{
 		Data.FlagON(missionId);
-		Data.FinishMission(missionId);
 		Show("mission done: " + missionId);
 	}
 
@@ -795,9 +794,9 @@ public static class GameTalk
 		return WaitUntil(() => !UI_Fight.Instance.IsFighting());
 	}
 
+	/// <summary>No script asks for the mob guards a script adds, so none is kept.</summary>
 	public static void AddMobGuard(int mobId)
 	{
-		Data.AddMobGuard(mobId);
 	}
 
 	// Audio.
@@ -892,7 +891,6 @@ public static class GameTalk
 
 	static void OpenSystem(string system)
 	{
-		Data.Open(system);
 		Show("system opened: " + system);
 	}
 
