@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UnityEngine;
 
 /// <summary>
 /// A party character at run time: name, level, health and what it has learned and equipped.
@@ -23,13 +24,8 @@ public class C_RoleDataEx
 	/// <summary>Adds to each value, kept between 0 and its maximum.</summary>
 	public void ChangeHealth(int hp, int mp, int ap)
 	{
-		m_HP = Clamp(m_HP + hp, m_MaxHP);
-		m_MP = Clamp(m_MP + mp, m_MaxMP);
-		m_AP = Clamp(m_AP + ap, m_MaxAP);
-	}
-
-	static int Clamp(long value, int max)
-	{
-		return (int)System.Math.Max(0, System.Math.Min(max, value));
+		m_HP = Mathf.Clamp(m_HP + hp, 0, m_MaxHP);
+		m_MP = Mathf.Clamp(m_MP + mp, 0, m_MaxMP);
+		m_AP = Mathf.Clamp(m_AP + ap, 0, m_MaxAP);
 	}
 }

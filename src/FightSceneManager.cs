@@ -162,18 +162,7 @@ public class FightSceneManager
 	void PlayersTurn()
 	{
 		Show("battle " + m_FightID + ", round " + m_Round + ": 1. won 2. lost 3. next round");
-		int answer = 0;
-		while (answer == 0)
-		{
-			string line = Program.ReadAnswer();
-			if (line == null)
-				answer = 3;
-			else if (!int.TryParse(line.Trim(), out answer) || answer < 1 || answer > 3)
-			{
-				answer = 0;
-				Show("choose one of: 1, 2, 3");
-			}
-		}
+		int answer = UI_TalkDialog.Ask(new List<int> { 1, 2, 3 });
 		if (answer == 1)
 		{
 			foreach (M_Monster monster in m_Monsters)

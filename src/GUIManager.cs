@@ -1,21 +1,18 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace GameFramework
 {
-	/// <summary>Keeps the game's screens by name.</summary>
+	/// <summary>Takes the game's screens by name; nothing is shown, so they are not kept.</summary>
 	public class GUIManager
 	{
 		public static readonly GUIManager instance = new GUIManager();
 
-		readonly Dictionary<string, MonoBehaviour> m_GUIs = new Dictionary<string, MonoBehaviour>();
-
+		/// <summary>Nothing is shown, so the screen is not kept.</summary>
 		public void AddGUI(string name, MonoBehaviour gui)
 		{
-			m_GUIs[name] = gui;
 		}
 
-		/// <summary>What the game sets up here is not in the code; the screens added stay kept as they are.</summary>
+		/// <summary>What the game sets up here is not in the code.</summary>
 		public void Initialize()
 		{
 		}

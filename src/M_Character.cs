@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -27,7 +26,6 @@ public class M_Character : MonoBehaviour
 	float m_MotionEnd;
 	bool m_Shown = true;
 	public bool m_Escaped;
-	readonly Dictionary<int, int> m_MotionModes = new Dictionary<int, int>();
 
 	static void Show(string line)
 	{
@@ -50,10 +48,9 @@ public class M_Character : MonoBehaviour
 		return m_Motion != motionId || Time.time >= m_MotionEnd;
 	}
 
-	/// <summary>What a mode does to a motion is not in the code; it is kept.</summary>
+	/// <summary>What a mode does to a motion is not in the code; the stand-in does not use it.</summary>
 	public void SetMotionMode(int motionId, int mode)
 	{
-		m_MotionModes[motionId] = mode;
 	}
 
 	public void SetHP(int hp)

@@ -90,7 +90,7 @@ public class UI_TalkDialog : MonoBehaviour
 	}
 
 	/// <summary>Reads answers until one of the ids; 0 where input has ended.</summary>
-	static int Ask(List<int> ids)
+	internal static int Ask(List<int> ids)
 	{
 		while (true)
 		{
