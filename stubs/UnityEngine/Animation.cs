@@ -115,8 +115,7 @@ namespace UnityEngine
 
 		void OnEnable()
 		{
-			if (clip != null && this[clip.name] != null)
-				Play(clip.name);
+			Play();
 		}
 
 		void Update()

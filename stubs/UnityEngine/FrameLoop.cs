@@ -127,10 +127,12 @@ namespace UnityEngine
 			if (s_Awoken.Remove(c))
 				Call(c, "OnDestroy");
 			s_Components.Remove(c);
-			s_Invokes.RemoveAll(i => ReferenceEquals(i.m_Owner, c));
 			MonoBehaviour mb = c as MonoBehaviour;
 			if (mb != null)
+			{
+				CancelInvoke(mb);
 				StopCoroutines(mb);
+			}
 		}
 
 		internal static void EnabledChanged(Behaviour b)
@@ -288,8 +290,14 @@ namespace UnityEngine
 			if (c.m_Done || c.m_WaitingOn != null)
 				return false;
 			if (c.m_WaitUntil >= 0f)
-				return s_Time + 0.0001f >= c.m_WaitUntil;
+				return Due(c.m_WaitUntil);
 			return s_Frame > c.m_WaitFrame;
+		}
+
+		/// <summary>Whether a moment has come, allowing for the rounding of the simulated clock.</summary>
+		static bool Due(float time)
+		{
+			return time <= s_Time + 0.0001f;
 		}
 
 		/// <summary>Sends the message to every live component that has started.</summary>
@@ -329,7 +337,7 @@ namespace UnityEngine
 			}
 			foreach (Invocation i in s_Invokes.ToArray())
 			{
-				if (i.m_Time <= s_Time + 0.0001f && s_Invokes.Remove(i))
+				if (Due(i.m_Time) && s_Invokes.Remove(i))
 					Call(i.m_Owner, i.m_Method);
 			}
 			SendToStarted("LateUpdate");
@@ -337,7 +345,7 @@ namespace UnityEngine
 			GUI.EndFrame();
 			foreach (KeyValuePair<Object, float> d in s_Destroys.ToArray())
 			{
-				if (d.Value <= s_Time + 0.0001f)
+				if (Due(d.Value))
 				{
 					s_Destroys.Remove(d);
 					d.Key.DestroyNow();

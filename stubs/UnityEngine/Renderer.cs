@@ -20,13 +20,7 @@ namespace UnityEngine
 			get
 			{
 				if (!m_OwnMaterial)
-				{
-					Material copy = m_Materials.Length > 0 && m_Materials[0] != null ? new Material(m_Materials[0]) : new Material((Shader)null);
-					if (m_Materials.Length == 0)
-						m_Materials = new Material[1];
-					m_Materials[0] = copy;
-					m_OwnMaterial = true;
-				}
+					material = m_Materials.Length > 0 && m_Materials[0] != null ? new Material(m_Materials[0]) : new Material((Shader)null);
 				return m_Materials[0];
 			}
 			set

@@ -26,20 +26,8 @@ namespace iGUI
 			get
 			{
 				if (m_Label == null)
-					label = new GUIContent(string.Empty);
+					m_Label = new GUIContent(string.Empty) { m_Changed = ShowLabel };
 				return m_Label;
-			}
-			set
-			{
-				string old = m_Label == null ? string.Empty : m_Label.text;
-				if (m_Label != null)
-					m_Label.m_Changed = null;
-				m_Label = value;
-				if (value == null)
-					return;
-				value.m_Changed = ShowLabel;
-				if (value.text != old)
-					ShowLabel(value.text);
 			}
 		}
 
