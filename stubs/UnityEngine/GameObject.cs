@@ -272,11 +272,11 @@ namespace UnityEngine
 			copy.tag = tag;
 			copy.layer = layer;
 			copy.m_Active = m_Active;
+			if (parent != null)
+				copy.m_Transform.parent = parent;
 			copy.m_Transform.localPosition = m_Transform.localPosition;
 			copy.m_Transform.localRotation = m_Transform.localRotation;
 			copy.m_Transform.localScale = m_Transform.localScale;
-			if (parent != null)
-				copy.m_Transform.parent = parent;
 			List<Component> copied = new List<Component>();
 			foreach (Component c in m_Components)
 			{
