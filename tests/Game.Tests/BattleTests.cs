@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -14,42 +12,19 @@ public class BattleTests
 	/// </summary>
 	static string Fight(int fightId, params string[] answers)
 	{
-		return GameRun.Capture(() => Program.Run(new FightInput(fightId, answers), true));
+		return GameRun.PlayWith(() =>
+		{
+			Swd6Application.instance.StartCoroutine(Talk(fightId));
+			FrameLoop.RunWhileBusy(3000);
+		}, answers);
 	}
 
-	sealed class FightInput : TextReader
+	static IEnumerator Talk(int fightId)
 	{
-		readonly int m_FightId;
-		readonly Queue<string> m_Answers;
-		int m_Reads;
-
-		public FightInput(int fightId, string[] answers)
-		{
-			m_FightId = fightId;
-			m_Answers = new Queue<string>(answers);
-		}
-
-		public override string ReadLine()
-		{
-			m_Reads++;
-			if (m_Reads <= GameRun.NewGame.Length)
-				return GameRun.NewGame[m_Reads - 1];
-			if (m_Reads == GameRun.NewGame.Length + 1)
-			{
-				Swd6Application.instance.StartCoroutine(Talk());
-				FrameLoop.RunWhileBusy(3000);
-				return null;
-			}
-			return m_Answers.Count > 0 ? m_Answers.Dequeue() : null;
-		}
-
-		IEnumerator Talk()
-		{
-			GameTalk.AddPartner(2, false);
-			yield return GameTalk.CallFight(m_FightId);
-			yield return GameTalk.WaitFightOver();
-			yield return GameTalk.WaitTalkMsg(1, "after the battle");
-		}
+		GameTalk.AddPartner(2, false);
+		yield return GameTalk.CallFight(fightId);
+		yield return GameTalk.WaitFightOver();
+		yield return GameTalk.WaitTalkMsg(1, "after the battle");
 	}
 
 	/// <summary>Battle 664 (no script) on a new game whose input has ended: each round's turn passes to the next.</summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameRun;
 
 /// <summary>
 /// Scene components under the engine stand-in's frame loop. Scenes are not written, so each test
@@ -22,24 +23,6 @@ public class ComponentTests
 		get { return GameObject.FindWithTag("Player").GetComponent<Collider>(); }
 	}
 
-	static Animation Animated(string name, params string[] clips)
-	{
-		Animation animation = new GameObject(name).AddComponent<Animation>();
-		foreach (string clipName in clips)
-			animation.AddClip(new AnimationClip { name = clipName, length = 2f }, clipName);
-		return animation;
-	}
-
-	static T Place<T>(string name) where T : Component
-	{
-		return new GameObject(name).AddComponent<T>();
-	}
-
-	static string Lines(params string[] lines)
-	{
-		return string.Join("\n", lines) + "\n";
-	}
-
 	/// <summary>A component whose inspector values are set before it wakes, as a scene's are.</summary>
 	static T Inactive<T>(string name, out GameObject go) where T : Component
 	{
@@ -53,7 +36,7 @@ public class ComponentTests
 	{
 		NewScene();
 		M_AnimationTrigger zone = Place<M_AnimationTrigger>("zone");
-		zone.m_AnimationObject = Animated("door", "open", "close");
+		zone.m_AnimationObject = Animated("door", 2f, "open", "close");
 		GameRun.Frames(1);
 		string output = GameRun.Capture(() =>
 		{
@@ -61,7 +44,7 @@ public class ComponentTests
 			FrameLoop.Call(zone, "OnTriggerExit", Player);
 			FrameLoop.Call(zone, "OnTriggerEnter", Player);
 		});
-		Assert.Equal(Lines("animation: door plays open", "animation: door plays close"), output);
+		Assert.Equal(Text("animation: door plays open", "animation: door plays close"), output);
 		Assert.True(zone.rigidbody.isKinematic);
 		Assert.Empty(FrameLoop.Errors);
 	}
@@ -70,15 +53,15 @@ public class ComponentTests
 	public void AZoneSetUpInTheSceneStartsBeforeItsFirstTypedEntry()
 	{
 		NewScene();
-		Place<M_AnimationTrigger>("M_AnimationTrigger").m_AnimationObject = Animated("door", "open", "close");
-		Assert.Equal(Lines("animation: door plays open"), GameRun.Act("M_AnimationTrigger OnTriggerEnter"));
+		Place<M_AnimationTrigger>("M_AnimationTrigger").m_AnimationObject = Animated("door", 2f, "open", "close");
+		Assert.Equal(Text("animation: door plays open"), GameRun.Act("M_AnimationTrigger OnTriggerEnter"));
 	}
 
 	[Fact]
 	public void PauseZoneHoldsTheClipWhileThePlayerIsInside()
 	{
 		NewScene();
-		Animation mill = Animated("mill", "turn");
+		Animation mill = Animated("mill", 2f, "turn");
 		mill.enabled = false;
 		mill.clip = mill["turn"].clip;
 		GameObject zoneObject;
@@ -94,7 +77,7 @@ public class ComponentTests
 			GameRun.Frames(90);
 			FrameLoop.Call(zone, "OnTriggerExit", Player);
 		});
-		Assert.Equal(Lines("scene: zone enabled", "animation: mill plays turn", "animation: mill pauses turn", "animation: mill resumes turn"), output);
+		Assert.Equal(Text("scene: zone enabled", "animation: mill plays turn", "animation: mill pauses turn", "animation: mill resumes turn"), output);
 		Assert.True(mill.isPlaying);
 	}
 
@@ -103,7 +86,7 @@ public class ComponentTests
 	{
 		NewScene();
 		M_RewindAnimationController gate = Place<M_RewindAnimationController>("gate");
-		gate.m_Animation = Animated("gate", "step0", "step1");
+		gate.m_Animation = Animated("gate", 2f, "step0", "step1");
 		gate.m_Clips = new List<AnimationClip> { gate.m_Animation["step0"].clip, gate.m_Animation["step1"].clip };
 		gate.maxNumber = 1;
 		M_RewindAnimationTrigger up = Place<M_RewindAnimationTrigger>("up");
@@ -117,7 +100,7 @@ public class ComponentTests
 			GameRun.Frames(30);
 			FrameLoop.Call(down, "OnTriggerEnter", Player);
 		});
-		Assert.Equal(Lines("animation: gate plays step1", "animation: gate plays step0 backward"), output);
+		Assert.Equal(Text("animation: gate plays step1", "animation: gate plays step0 backward"), output);
 		Assert.Equal(-1f, gate.m_Animation["step0"].speed);
 	}
 
@@ -143,7 +126,7 @@ public class ComponentTests
 			FrameLoop.Call(zone, "OnTriggerExit", Player);
 			GameRun.Frames(1);
 		});
-		Assert.Equal(Lines("scene: lamp enabled", "scene: lamp disabled"), output);
+		Assert.Equal(Text("scene: lamp enabled", "scene: lamp disabled"), output);
 		Assert.False(lamp.active);
 	}
 
@@ -306,7 +289,7 @@ public class ComponentTests
 			Input.Press("KA_SENDSKILL");
 			GameRun.Frames(1);
 		});
-		Assert.Equal(Lines("skill: ghost eye", "-", "camera: Main Camera turns grey", "skill: ends", "camera: Main Camera turns back to colour"), output);
+		Assert.Equal(Text("skill: ghost eye", "-", "camera: Main Camera turns grey", "skill: ends", "camera: Main Camera turns back to colour"), output);
 	}
 
 	[Fact]
@@ -330,7 +313,7 @@ public class ComponentTests
 			Input.Press("KA_SENDSKILL");
 			GameRun.Frames(40);
 		});
-		Assert.Equal(Lines(line), output);
+		Assert.Equal(Text(line), output);
 	}
 
 	[Fact]
@@ -344,7 +327,7 @@ public class ComponentTests
 			player.PlaySound("bell");
 			player.PlayEffect("spark");
 		});
-		Assert.Equal(Lines("sound: bell", "effect: spark"), output);
+		Assert.Equal(Text("sound: bell", "effect: spark"), output);
 		Assert.Equal(3f, GameObject.Find("spark(Clone)").transform.position.x);
 	}
 
@@ -368,7 +351,7 @@ public class ComponentTests
 		sounds.content[0].musicEvents[0].musics.Add(new Music { musicName = "roar" });
 		Resources.Place("CharacterAnimationEventHolder/hero_Effect", effects);
 		Resources.Place("CharacterAnimationEventHolder/hero_Music", sounds);
-		Animation hero = Animated("hero", "attack");
+		Animation hero = Animated("hero", 2f, "attack");
 		hero.clip = hero["attack"].clip;
 		M_AnimationEventSetting events = hero.gameObject.AddComponent<M_AnimationEventSetting>();
 		GameRun.Frames(1);
@@ -377,7 +360,7 @@ public class ComponentTests
 			events.playEffect(0);
 			events.playMusic(0);
 		});
-		Assert.Equal(Lines("effect: fire", "sound: roar"), output);
+		Assert.Equal(Text("effect: fire", "sound: roar"), output);
 		Assert.Same(hero.transform, GameObject.Find("fire(Clone)").transform.parent);
 		GameRun.Frames(31);
 		Assert.Null(GameObject.Find("fire(Clone)"));
@@ -387,7 +370,7 @@ public class ComponentTests
 	public void SwitchZoneAlternatesItsTwoClips()
 	{
 		NewScene();
-		Animation bridge = Animated("bridge", "up", "down");
+		Animation bridge = Animated("bridge", 2f, "up", "down");
 		M_AnimationTriggerSwitch zone = Place<M_AnimationTriggerSwitch>("zone");
 		zone.m_AnimationObject = bridge;
 		zone.m_EnterAnimation1 = bridge["up"].clip;
@@ -398,12 +381,12 @@ public class ComponentTests
 			for (int i = 0; i < 3; i++)
 				FrameLoop.Call(zone, "OnTriggerEnter", Player);
 		});
-		Assert.Equal(Lines("animation: bridge plays up", "animation: bridge plays down", "animation: bridge plays up"), output);
+		Assert.Equal(Text("animation: bridge plays up", "animation: bridge plays down", "animation: bridge plays up"), output);
 	}
 
 	static M_AnimationTrigger_Open Chest(Vector3 position)
 	{
-		Animation lid = Animated("lid", "open");
+		Animation lid = Animated("lid", 2f, "open");
 		M_AnimationTrigger_Open chest = Place<M_AnimationTrigger_Open>("chest");
 		chest.transform.position = position;
 		chest.m_AnimationObject = lid;
@@ -424,7 +407,7 @@ public class ComponentTests
 			Input.Press("Space");
 			FrameLoop.Call(chest, "OnTriggerStay", Player);
 		});
-		Assert.Equal(Lines("animation: lid plays open", "scene: chest disabled"), output);
+		Assert.Equal(Text("animation: lid plays open", "scene: chest disabled"), output);
 		Assert.True(controller.EnterTalk);
 		FrameLoop.Call(chest, "OnTriggerExit", Player);
 		Assert.False(controller.EnterTalk);
@@ -465,7 +448,7 @@ public class ComponentTests
 			Console.Out.WriteLine("-");
 			GameRun.Frames(2);
 		});
-		Assert.Equal(Lines("-", "sound: rumble"), output);
+		Assert.Equal(Text("-", "sound: rumble"), output);
 		Assert.True(body.useGravity && !body.isKinematic && collider.isTrigger && !renderer.enabled);
 	}
 
@@ -509,7 +492,7 @@ public class ComponentTests
 		controller.m_ForcePoint = ragdoll.AddComponent<Rigidbody>();
 		controller.UpForce = 30;
 		string output = GameRun.Capture(() => GameRun.Frames(80));
-		Assert.Equal(Lines("effect: common_18_repulse", "effect: common_18_repulse01"), output);
+		Assert.Equal(Text("effect: common_18_repulse", "effect: common_18_repulse01"), output);
 		Assert.Equal(2f, GameObject.Find("common_18_repulse(Clone)").transform.position.y, 3);
 		Assert.Equal(-0.9f, GameObject.Find("common_18_repulse01(Clone)").transform.position.y, 3);
 		Assert.True(controller.m_ForcePoint.velocity.y > 0f);
@@ -520,7 +503,7 @@ public class ComponentTests
 	public void HitEffectWithoutLifetimeGoesWhenItsAnimationEnds()
 	{
 		NewScene();
-		Animation hit = Animated("hit", "burst");
+		Animation hit = Animated("hit", 2f, "burst");
 		hit.clip = hit["burst"].clip;
 		hit.Play();
 		hit.transform.rotation = new Quaternion(0f, 0.7071068f, 0f, 0.7071068f);
@@ -538,7 +521,7 @@ public class ComponentTests
 	public void EmittersFollowTheIdleClip()
 	{
 		NewScene();
-		Animation torch = Animated("torch", "idle");
+		Animation torch = Animated("torch", 2f, "idle");
 		new GameObject("flame").AddComponent<ParticleEmitter>().transform.parent = torch.transform;
 		torch.gameObject.AddComponent<ParticleEmitterContrller>();
 		GameRun.Frames(1);
@@ -549,7 +532,7 @@ public class ComponentTests
 			torch.Play("idle");
 			GameRun.Frames(1);
 		});
-		Assert.Equal(Lines("animation: torch plays idle", "effect: flame stops emitting", "animation: torch plays idle", "effect: flame emits"), output);
+		Assert.Equal(Text("animation: torch plays idle", "effect: flame stops emitting", "animation: torch plays idle", "effect: flame emits"), output);
 	}
 
 	[Theory]

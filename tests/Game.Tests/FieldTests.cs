@@ -1,20 +1,9 @@
 using UnityEngine;
 using Xunit;
+using static GameRun;
 
 public class FieldTests
 {
-	static GameDataSystem Data
-	{
-		get { return Swd6Application.instance.m_GameDataSystem; }
-	}
-
-	/// <summary>Starts a script's entry on the scene a run left, and lets it run out.</summary>
-	static void Run(string className, string entry)
-	{
-		FrameLoop.Call(new GameObject(className).AddComponent(Program.FindScript(className)), entry);
-		FrameLoop.RunWhileBusy(36000);
-	}
-
 	static void AssertAt(int mapId, float x, float y, float z)
 	{
 		Assert.Equal(mapId, Data.m_MapID);
@@ -117,7 +106,7 @@ public class FieldTests
 	{
 		GameRun.Play("Tp10051", "Tp11036");
 		Assert.NotEqual(27001, Data.m_MapID);
-		GameRun.Play("Tp10051", "Tp11036", "Tp11036");
+		GameRun.ActToEnd("Tp11036");
 		AssertAt(27001, 35f, -12f, 19.5f);
 	}
 
@@ -130,7 +119,7 @@ public class FieldTests
 		foreach (int item in new int[] { 1403, 1406, 1412, 1434 })
 			Data.ChangeItem(item, 1);
 		Data.ChangeItem(1428, lastItemCount);
-		Run("Quest4020", "RunQuest");
+		GameRun.ActToEnd("Quest4020 RunQuest");
 		Assert.Equal(handedIn, Data.GetFlag(4903));
 		Assert.Equal(handedIn ? 0 : 1, Data.GetItemCount(1403));
 	}
@@ -140,7 +129,7 @@ public class FieldTests
 	{
 		GameRun.Play("Quest4003 GiveQuest", "1");
 		Data.FlagON(1358);
-		Run("Tp10016", "DoTalk");
+		GameRun.ActToEnd("Tp10016 DoTalk");
 		Assert.Equal(Enum_QuestState.Failed, Data.GetQuestState(4003));
 		Assert.False(GameTalk.HasQuest(4003));
 		Assert.Equal(6001, Data.m_MapID);

@@ -1,17 +1,12 @@
 using System;
-using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using static GameRun;
 
 public class PuzzleTests
 {
 	const string Retry = "(-1): 嘖！憑本公子的聰明才智怎麼可能解不出來，再試一次吧！";
-
-	static GameDataSystem Data
-	{
-		get { return Swd6Application.instance.m_GameDataSystem; }
-	}
 
 	/// <summary>Runs the typed lines with every GameTalk.Rand drawing this value.</summary>
 	static string PlayDrawing(int draw, params string[] lines)
@@ -31,27 +26,7 @@ public class PuzzleTests
 	/// <summary>Runs the typed lines with these flags on from the first action, as earlier play leaves them.</summary>
 	static string PlayWithFlags(int[] flags, params string[] lines)
 	{
-		return GameRun.Capture(() => Program.Run(new FlagsOnReader(string.Join("\n", GameRun.Lines(GameRun.NewGame, lines)) + "\n", flags), true));
-	}
-
-	class FlagsOnReader : StringReader
-	{
-		readonly int[] m_Flags;
-		int m_Read;
-
-		public FlagsOnReader(string text, int[] flags) : base(text)
-		{
-			m_Flags = flags;
-		}
-
-		// The first lines answer the new game; the flags go on before the first action is read.
-		public override string ReadLine()
-		{
-			if (++m_Read == GameRun.NewGame.Length + 1)
-				foreach (int flag in m_Flags)
-					Data.FlagON(flag);
-			return base.ReadLine();
-		}
+		return GameRun.PlayWith(() => { foreach (int flag in flags) Data.FlagON(flag); }, lines);
 	}
 
 	[Theory]
@@ -91,7 +66,7 @@ public class PuzzleTests
 	{
 		GameRun.Play("M29001_JackIslandGame DoTalk 4830", "1");
 		// The player travels to map 29001 and walks to the role brought in there; input has ended, so its puzzle fails.
-		string output = GameRun.Capture(() => { Program.Act("travel 29001"); Program.Act("M29001_JackIslandGame DoTalk 4831"); FrameLoop.RunWhileBusy(36000); });
+		string output = GameRun.Act("travel 29001") + GameRun.ActToEnd("M29001_JackIslandGame DoTalk 4831");
 		Assert.Contains("memory puzzle", output);
 		Assert.Equal(28002, Data.GetRoleState(4830).m_MapID);
 		Assert.Equal(29001, Data.GetRoleState(4831).m_MapID);

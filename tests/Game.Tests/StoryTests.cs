@@ -37,7 +37,7 @@ public class StoryTests
 	[Fact]
 	public void AStoryPlaysItsStepsInOrderHeldByItsWaitsAndTakesItsEnding()
 	{
-		string text = GameRun.Capture(() => Program.Run(new StringReader(string.Join("\n", GameRun.Lines(GameRun.NewGame, "EggE00001")) + "\n"), true), new TimedWriter());
+		string text = GameRun.Capture(() => Program.Run(new StringReader(GameRun.Text(GameRun.Lines(GameRun.NewGame, "EggE00001"))), true), new TimedWriter());
 		text = text.Substring(text.IndexOf("> EggE00001", StringComparison.Ordinal));
 		AssertInOrder(text, "story: EggE00001 on map", "caption: 彩蛋人生　第一集", "fade to 0 over 1 s",
 			"(2101): 金蛋你要記住", "(2108): 銀蛋家的蛋？", "Role_2108 moves to R2108_1", "fade to 1 over 2 s",
@@ -46,9 +46,8 @@ public class StoryTests
 		float fadeIn = TimeOf(text, "fade to 0 over 1 s");
 		Assert.Equal(fadeIn, TimeOf(text, "sound: ambient 257"), 3);
 		Assert.InRange(TimeOf(text, "(2101): 金蛋你要記住，身為我們金蛋家的獨子，長大後絕對不能跟銀蛋家的蛋來往。") - fadeIn, 1f, 1.1f);
-		GameDataSystem data = Swd6Application.instance.m_GameDataSystem;
-		Assert.Equal(1000, data.m_MapID);
-		Assert.Equal(180f, data.m_PlayerDir);
+		Assert.Equal(1000, GameRun.Data.m_MapID);
+		Assert.Equal(180f, GameRun.Data.m_PlayerDir);
 		Assert.Empty(FrameLoop.Errors);
 	}
 

@@ -1,13 +1,9 @@
 using UnityEngine;
 using Xunit;
+using static GameRun;
 
 public class TalkTests
 {
-	static GameDataSystem Data
-	{
-		get { return Swd6Application.instance.m_GameDataSystem; }
-	}
-
 	[Fact]
 	public void TalkMenuAnswerBuysTheHideAndTheTalkChangesWithTheFlag()
 	{

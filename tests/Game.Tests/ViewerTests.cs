@@ -4,6 +4,7 @@ using System.IO;
 using iGUI;
 using UnityEngine;
 using Xunit;
+using static GameRun;
 
 /// <summary>
 /// The GUI screens and the viewer scenes. Scenes are not written, so each test sets up what the
@@ -14,11 +15,6 @@ public class ViewerTests
 {
 	const string Screen = "iGUICode_Sound_UnitTest";
 
-	static T Place<T>(string name) where T : Component
-	{
-		return new GameObject(name).AddComponent<T>();
-	}
-
 	static Transform Point(string name)
 	{
 		return new GameObject(name).transform;
@@ -27,10 +23,7 @@ public class ViewerTests
 	/// <summary>A model (a prefab of the scene) with its clips, each a second long.</summary>
 	static GameObject Model(string name, params string[] clips)
 	{
-		Animation animation = Place<Animation>(name);
-		foreach (string clip in clips)
-			animation.AddClip(new AnimationClip { name = clip, length = 1f }, clip);
-		return animation.gameObject;
+		return Animated(name, 1f, clips).gameObject;
 	}
 
 	/// <summary>A new game with the sound screen and the role-motion checker on one model with these clips.</summary>
