@@ -563,7 +563,7 @@ public static class GameTalk
 		// Turns are not shown, so neither is their speed.
 	}
 
-	/// <summary>Turns the role to the heading, at the speed last set; the two motions play with the turn.</summary>
+	/// <summary>Turns the role to the heading; the two motions play with the turn.</summary>
 	public static void SetRoleDir(int roleId, float dir, int motionA = 0, int motionB = 0)
 	{
 		SetDir(roleId, dir);
