@@ -794,9 +794,10 @@ public static class GameTalk
 		return WaitUntil(() => !UI_Fight.Instance.IsFighting());
 	}
 
-	/// <summary>No script asks for the mob guards a script adds, so none is kept.</summary>
+	/// <summary>Shows the guard the player gets; no script asks for the mob guards, so none is kept.</summary>
 	public static void AddMobGuard(int mobId)
 	{
+		Show("mob guard: got " + mobId);
 	}
 
 	// Audio.
