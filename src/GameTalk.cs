@@ -670,13 +670,16 @@ public static class GameTalk
 	{
 	}
 
-	/// <summary>Nothing is drawn, so a held item shows nothing; neither does taking it away.</summary>
+	/// <summary>Shows a role taking an item in hand; nothing is drawn or kept.</summary>
 	public static void RoleShowItem(int roleId, int itemId, int slot)
 	{
+		Show("role " + roleId + " holds item " + itemId);
 	}
 
+	/// <summary>Shows a role putting an item away; nothing is drawn or kept.</summary>
 	public static void RoleHideItem(int roleId, int itemId, int slot)
 	{
+		Show("role " + roleId + " puts away item " + itemId);
 	}
 
 	// The player and maps.
