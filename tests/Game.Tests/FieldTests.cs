@@ -81,6 +81,14 @@ public class FieldTests
 	}
 
 	[Fact]
+	public void QuestReportGivesTheMobGuardBeforeTheQuestFinishes()
+	{
+		string output = GameRun.Play("Quest4017 GiveQuest", "Quest4017 ReportQuest", "1");
+		Assert.Contains("mob guard: got 2260", output);
+		Assert.True(output.IndexOf("mob guard: got 2260") < output.IndexOf("quest finished: 4017"));
+	}
+
+	[Fact]
 	public void RoleThatLeftTheFieldIsNotThere()
 	{
 		string output = GameRun.Play("M1001_LockGame DoTalk 4811", "1", "M1001_LockGame DoTalk 4811");
