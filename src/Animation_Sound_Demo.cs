@@ -90,9 +90,9 @@ public class Animation_Sound_Demo : MonoBehaviour
 		m_CurrentModel.animation[name].wrapMode = WrapMode.Once;
 		m_CurrentModel.animation.Play(name);
 		
-		// The model name must contain '-', or name_ori[1] throws. Instances carry Unity's
-		// "(Clone)" suffix, so prefab "x-y" with clip "atk" gives "Art/Sound/x/x_y(Clone)_atk".
-		string[] name_ori = m_CurrentModel.name.Split('-');
+		// The model name must contain '-', or name_ori[1] throws. Unity's "(Clone)" instance
+		// suffix is removed first, so prefab "x-y" with clip "atk" gives "Art/Sound/x/x_y_atk".
+		string[] name_ori = m_CurrentModel.name.Replace("(Clone)", "").Split('-');
 		string name_a = name_ori[0] + "_" + name_ori[1] + "_" + name;
 		
 		string path_ori = "Art/Sound/" + name_ori[0] + "/" + name_a;

@@ -57,7 +57,7 @@ public class ViewerTests
 	}
 
 	[Theory]
-	[InlineData("Animation_Sound_Demo", "sound: hero_a(Clone)_attack\n")]
+	[InlineData("Animation_Sound_Demo", "sound: hero_a_attack\n")]
 	[InlineData("Animation_Sound_Demo_Player", "sound: ehero_attack\n")]
 	[InlineData("GameDesignAnimationDemo", "")]
 	public void ModelViewerListsThePickedModelsClipsAndPlaysThePickedClipWithItsSound(string viewer, string sound)
