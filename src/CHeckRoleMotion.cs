@@ -122,6 +122,7 @@ public class CHeckRoleMotion : MonoBehaviour
 
 		// 清除動作列表
 		m_UICode.ClipNameList.removeAll();
+		m_UICode.PlayButton.setEnabled(false);
 
 		// 加入動作列表
 		foreach(AnimationState pState in m_CurrentModel.animation)
