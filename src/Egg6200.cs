@@ -138,9 +138,9 @@ public class Egg6200 : MonoBehaviour {
 				yield return StartCoroutine(DoTalk1());
 			}
 		}
-		else if( GameTalk.GetFlag(7510)==true )
+		else if( GameTalk.GetFlag(7509)==true )
 		{
-			// Once flag 7510 is set, the egg count is no longer consulted and only the replay list
+			// Once flag 7509 is set, the egg count is no longer consulted and only the replay list
 			// is offered.
 			yield return StartCoroutine(DoTalk1());
 		}
@@ -357,9 +357,9 @@ public class Egg6200 : MonoBehaviour {
 				yield return StartCoroutine(EggLife_OFF());
 			}
 		}
-		else if( GameTalk.GetFlag(7510)==true )
+		else if( GameTalk.GetFlag(7509)==true )
 		{
-			// After flag 7510 the menu changes to the two-page list of all ten episodes in
+			// After flag 7509 the menu changes to the two-page list of all ten episodes in
 			// Review_1.
 			yield return StartCoroutine(GameTalk.WaitTalkMsg(6200, "究竟金蛋與銀蛋是否能順利的共結連理，突然出現的神祕之蛋又是誰呢？"));
 			yield return StartCoroutine(GameTalk.WaitTalkMsg(6200, "敬請期待更精彩無比的　彩蛋人生！"));
