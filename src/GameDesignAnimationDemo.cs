@@ -59,6 +59,7 @@ public class GameDesignAnimationDemo : MonoBehaviour {
         
         // The clip list is rebuilt from the new model's animation states.
         m_UICode.ClipNameList.removeAll();
+        m_UICode.PlayButton.setEnabled(false);
         foreach(AnimationState state in m_CurrentModel.animation)
         {
             GUIContent content=new GUIContent(state.name);
