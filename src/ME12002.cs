@@ -47,7 +47,7 @@ public class ME12002 : M_StoryBase
         // A queued expression is set just before each line and lasts the given time, here 3.0 s.
         // The Character_PlayExpression_Macro call that follows a line sets the pair the character
         // holds afterwards.
-        Character_PlayExpression_Down_Queued("Role_1", 923, 922, 3.0f);
+        Character_PlayExpression_Down_Queued("Role_51", 923, 922, 3.0f);
         // The first argument of ShowSubtitleMacro is the speaking role's number; for example, 51
         // goes with Role_51. The second runs from 2024 through 2063, one step per line, in call
         // order. Character_PlayAnimationQueued_Subtitle_Macro takes the same pair in its last two
