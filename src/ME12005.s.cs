@@ -138,7 +138,7 @@ public class ME12005 : M_StoryBase
 		// With the group gone, the object and arrows are disabled before Role_6 and Role_52 are
 		// teleported for the next shot.
 		StoryObject_Disable("Role_446");
-		StoryObject_Disable("Story_arrow_02");
+		StoryObject_Disable("Story_arrow_01");
 		StoryObject_Disable("Story_arrow_02");
 		StoryObject_Disable("Story_arrow_03");
 		StoryObject_Disable("Story_arrow_04");
