@@ -526,7 +526,7 @@ public class ME14004 : M_StoryBase
 
         Character_Look_Character("Role_1", "Role_52");
         Character_PlayExpression_Up_Queued("Role_1", 942, 901, 2);
-        Character_PlayExpression_Down_Queued("Role_51", 945, 944, 3);
+        Character_PlayExpression_Down_Queued("Role_1", 945, 944, 3);
         Character_PlayAnimationQueued_Subtitle_Macro("Role_1", 72, 1, 1, 6188);
 
         Character_PlayExpression_Macro("Role_1", 901, 904);
