@@ -352,7 +352,7 @@ public class ME15006 : M_StoryBase
         Character_PlayAnimation_Queued_Macro("Role_3", 9, (int)AnimationIndex.Idle);
         Character_PlayAnimation_Queued_Macro("Role_56", 54, (int)AnimationIndex.Idle);
 
-        Character_PlayExpression_Down_Queued("Role_1", 923, 922, 3f);
+        Character_PlayExpression_Down_Queued("Role_2", 923, 922, 3f);
         ShowSubtitleMacro(2, 8237);
         Character_PlayExpression_Macro("Role_2", 918, 922);
 
