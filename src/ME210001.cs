@@ -419,7 +419,7 @@ public class ME210001 : M_StoryBase{
 		this.Character_PlayExpression_Up_Queued("Role_3", 908, 907, 0.3f);
 		this.Character_PlayAnimation_Queued_Macro("Role_3", 13, 14);
 		this.ShowSubtitleMacro(3, 32056);
-		this.CameraFadeTo(0, 1);
+		this.CameraFadeTo(1, 1);
 		this.Sleep(1);
 		// Must run before BackToExplore so that scene object 460 is visible again when free
 		// exploration resumes.
