@@ -151,7 +151,7 @@ public class ME34003 : M_StoryBase
 		base.CharacterPlayAnimation("Role_1", 8);
 		base.CharacterPlayAnimation("Role_4", 8);
 		base.DestroyEffect_Point("effect1-1", 0x402);
-		base.DestroyEffect_Point("effect1-2", 0x402);
+		base.DestroyEffect_Point("effect1-2", 0x51F);
 		base.Play_SoundEffect(0x1412, 1);
 		base.CreateEffect_Point("effect2-1", 0x403);
 		base.CameraEnable("Camera_5");
