@@ -79,6 +79,7 @@ public class ME34005 : M_StoryBase
         this.Character_PlayExpression_Macro("Role_65", 0x396, 0x39a);
         //转头
         this.Character_TurnHead("Role_65", 2, 0.4f, 4f);
+        this.ShowSubtitleMacro(65, 40111);
         this.Character_PlayExpression_Macro("Role_65", 0x3ae, 0x3b0);
         this.Character_TurnHead("Role_65", 3, 0.4f, 4f);
         this.Sleep(1f);
