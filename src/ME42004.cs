@@ -168,7 +168,7 @@ public class ME42004 : M_StoryBase
 		Sleep (5);
 		Wait_OS ();
 
-		CameraCrossFade ("Camera_9", "Camera_10", 1.5f);
+		CameraCrossFade ("Camera_8", "Camera_10", 1.5f);
 		MoveCamera ("Camera_10", "C10p2", 15);
 		
 		Sleep (10);
