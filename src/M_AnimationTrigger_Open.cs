@@ -41,10 +41,10 @@ public class M_AnimationTrigger_Open : MonoBehaviour
 		if(Input.GetKeyDown(KeyCode.Space))
 		{
 			PlayAnimation();
-			// EnterTalk is set on Space and cleared on leaving the zone. Both are skipped when
-			// Swd6Application.instance is null.
+			// EnterTalk is set on Space while this object stays active, and cleared otherwise or on
+			// leaving the zone. Both are skipped when Swd6Application.instance is null.
 			if(Swd6Application.instance!=null)
-					Swd6Application.instance.m_ExploreSystem.PlayerController.EnterTalk=true;
+					Swd6Application.instance.m_ExploreSystem.PlayerController.EnterTalk=this.gameObject.active;
 		}
 	}
 	

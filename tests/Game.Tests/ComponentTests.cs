@@ -396,7 +396,7 @@ public class ComponentTests
 	}
 
 	[Fact]
-	public void SpaceInsideTheOpenZoneOpensItAndEntersTheTalk()
+	public void SpaceInsideTheOpenZoneOpensItWithoutEnteringTheTalk()
 	{
 		NewScene();
 		M_AnimationTrigger_Open chest = Chest(Vector3.zero);
@@ -408,7 +408,7 @@ public class ComponentTests
 			FrameLoop.Call(chest, "OnTriggerStay", Player);
 		});
 		Assert.Equal(Text("animation: lid plays open", "scene: chest disabled"), output);
-		Assert.True(controller.EnterTalk);
+		Assert.False(controller.EnterTalk);
 		FrameLoop.Call(chest, "OnTriggerExit", Player);
 		Assert.False(controller.EnterTalk);
 	}
