@@ -27,7 +27,7 @@ public class PartnerTalk_4022 : MonoBehaviour
 			// All favor changes land before the pause and the two notices.
 			GameTalk.FlagON(8022);
 			GameTalk.AddFavorability(1, 3, 10);
-			GameTalk.AddFavorability(5, 3, 10);
+			GameTalk.AddFavorability(4, 3, 10);
 			yield return base.StartCoroutine(GameTalk.WaitTime(1f));
 			yield return base.StartCoroutine(GameTalk.ShowSystemMsg(95002, true));
 			yield return base.StartCoroutine(GameTalk.ShowSystemMsg(95015, true));

@@ -54,7 +54,7 @@ public class FieldTests
 	{
 		GameRun.Play("PartnerTalk_4022", "AME210010 DoTalk", "PartnerTalk_4022", "PartnerTalk_4022", "PartnerTalk_4022 DoTalk");
 		Assert.Equal(10, Data.GetFavorability(1, 3));
-		Assert.Equal(10, Data.GetFavorability(5, 3));
+		Assert.Equal(10, Data.GetFavorability(4, 3));
 	}
 
 	[Theory]
