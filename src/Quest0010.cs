@@ -6,6 +6,7 @@ public class Quest0010 : MonoBehaviour
 	public IEnumerator GiveQuest()
 	{
 		GameTalk.StartTalk(true);
+		GameTalk.StartTalk(false);
 
 		yield return null;
 	}
