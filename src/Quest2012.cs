@@ -46,7 +46,7 @@ public class Quest2012 : MonoBehaviour {
 	}
 	public IEnumerator ReportQuest(){	//任務完成
 		GameTalk.StartTalk(true);
-		yield return StartCoroutine(GameTalk.WaitTalkMsg(1173,"請問公子，我的牡丹散？"));//任務完成-1
+		yield return StartCoroutine(GameTalk.WaitTalkMsg(1174,"請問公子，我的牡丹散？"));//任務完成-1
 		yield return StartCoroutine(GameTalk.WaitTalkMsg(-1,"這就是妳要的牡丹散－－"));
 		yield return StartCoroutine(GameTalk.WaitTalkMsg(1175,"晴兒！"));	//任務完成-2＠
 		yield return StartCoroutine(GameTalk.WaitTalkMsg(1175,"果然，妳一直在利用這位公子幫妳買養顏藥品！"));
