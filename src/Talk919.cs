@@ -43,7 +43,7 @@ public class Talk919 : MonoBehaviour
             yield return StartCoroutine(GameTalk.WaitTalkMsg(919, "在他老年之時更發明了鼎，當第一口鼎被鑄造而成，天下突然降下一條金龍。"));
             yield return StartCoroutine(GameTalk.WaitTalkMsg(919, "牠垂下長長的鬍鬚來迎接黃帝，黃帝順著龍鬚爬上龍背，金龍呼嘯一聲便消失在空中，帶著黃帝上天庭找天帝去啦！"));
         }
-        else if (GameTalk.GetFlag(1751) && !GameTalk.GetFlag(1952))
+        else if (GameTalk.GetFlag(1751) && !GameTalk.GetFlag(1953))
         {
             GameTalk.FlagON(4317);
             yield return StartCoroutine(GameTalk.WaitTalkMsg(919, "「天命玄鳥，降而生商。」你可聽過？帝嚳有一名妃子名喚簡狄，成婚多年卻一直沒有子嗣。"));
