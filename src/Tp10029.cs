@@ -47,6 +47,7 @@ public class Tp10029 : MonoBehaviour {
 			// declined earlier.
 			GameTalk.FinishMission (9079);
 
+			GameTalk.HidePlayer(true);
 			GameTalk.PlayStory (17001, "ME32001");
 			yield return StartCoroutine ( GameTalk.IsPlayStoryEnd () );
 			GameTalk.HidePlayer(false);
