@@ -109,7 +109,7 @@ public class Tp11013 : MonoBehaviour {
         GameTalk.SetRoleMotion(4031, 2007);
         // The coroutine is held until motion 2007 reports finished; only then does 4031 get motion
         // 2009.
-        yield return StartCoroutine(GameTalk.WaitMotionFinished(418, 2007));
+        yield return StartCoroutine(GameTalk.WaitMotionFinished(4031, 2007));
         GameTalk.SetRoleMotion(4031, 2009);
 
     }
