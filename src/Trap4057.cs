@@ -58,14 +58,6 @@ public class Trap4057 : MonoBehaviour
 			GameTalk.SetRoleQueuedMotion(4061, 601);
 		}
 
-		GameTalk.SetRoleMotion(4058, 2007);
-
-		GameTalk.SetRoleMotion(4055, 2008);
-		GameTalk.SetRoleMotion(4056, 2008);
-		GameTalk.SetRoleMotion(4059, 2008);
-		GameTalk.SetRoleMotion(4060, 2008);
-		GameTalk.SetRoleMotion(4061, 2008);
-
 		// Play resumes right after the calls above; the coroutine's single yield only ends it on
 		// the next frame.
 		GameTalk.StartTalk(false);
