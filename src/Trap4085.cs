@@ -56,14 +56,6 @@ public class Trap4085 : MonoBehaviour {
             GameTalk.SetRoleMotion(4087, 2008);
             GameTalk.SetRoleQueuedMotion(4087, 601);
         }
-        GameTalk.SetRoleMotion(4086, 2007);
-        GameTalk.SetRoleMotion(4083, 2007);
-        GameTalk.SetRoleMotion(4088, 2007);
-        GameTalk.SetRoleMotion(4078, 2008);
-        GameTalk.SetRoleMotion(4079, 2008);
-        GameTalk.SetRoleMotion(4087, 2008);
-        GameTalk.SetRoleMotion(4081, 2008);
-        GameTalk.SetRoleMotion(4082, 2008);
         GameTalk.StartTalk(false);
         yield return null;
     }
