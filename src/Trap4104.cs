@@ -37,14 +37,14 @@ public class Trap4104 : MonoBehaviour
         if (GameTalk.GetFlag(7298))
         {
             GameTalk.FlagOFF(7298);
-            GameTalk.SetRoleMotion(4298, 2008);
-            GameTalk.SetRoleQueuedMotion(4298, 601);
+            GameTalk.SetRoleMotion(4098, 2008);
+            GameTalk.SetRoleQueuedMotion(4098, 601);
         }
         if (GameTalk.GetFlag(7299))
         {
             GameTalk.FlagOFF(7299);
-            GameTalk.SetRoleMotion(4299, 2008);
-            GameTalk.SetRoleQueuedMotion(4299, 601);
+            GameTalk.SetRoleMotion(4099, 2008);
+            GameTalk.SetRoleQueuedMotion(4099, 601);
         }
         if (GameTalk.GetFlag(7300))
         {
