@@ -53,6 +53,7 @@ public class Animation_Sound_Demo : MonoBehaviour
 		
 		m_CurrentModel.animation.Stop();
 		m_UICode.ClipNameList.removeAll();
+		m_UICode.PlayButton.setEnabled(false);
 		
 		// The clip list is rebuilt from the new model's own states, so its indices hold only for
 		// the current model.
