@@ -55,6 +55,7 @@ public class Animation_Sound_Demo_Player : MonoBehaviour
 		
 		m_CurrentModel.animation.Stop();
 		m_UICode.ClipNameList.removeAll();
+		m_UICode.PlayButton.setEnabled(false);
 		
 		foreach (AnimationState state in m_CurrentModel.animation)				// 動畫物件擁有的AniSate 填入MenuList
 		{
