@@ -90,7 +90,7 @@ public class Animation_Sound_Demo_Player : MonoBehaviour
 		m_CurrentModel.animation[name].wrapMode = WrapMode.Once;
 		m_CurrentModel.animation.Play(name);
 		
-		string[] name_ori = m_CurrentModel.name.Split('-');
+		string[] name_ori = m_CurrentModel.name.Replace("(Clone)", "").Split('-');
 		// Only the part before the first '-' is used, prefixed with "e". Model "x-y(Clone)" with
 		// clip "atk" gives "Art/Sound/ex/ex_atk".
 		string name_a = "e" + name_ori[0] + "_" + name;
