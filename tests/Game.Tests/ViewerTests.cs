@@ -77,6 +77,26 @@ public class ViewerTests
 		Assert.Empty(FrameLoop.Errors);
 	}
 
+	[Theory]
+	[InlineData("Animation_Sound_Demo")]
+	[InlineData("Animation_Sound_Demo_Player")]
+	[InlineData("GameDesignAnimationDemo")]
+	[InlineData("CHeckRoleMotion")]
+	public void PickingAnotherModelTakesPlayAwayUntilOneOfItsClipsIsPicked(string viewer)
+	{
+		GameRun.Play(Screen);
+		Component script = new GameObject(viewer).AddComponent(Program.FindScript(viewer));
+		script.GetType().GetField("m_Models").SetValue(script, new List<GameObject> { Model("hero-a", "attack"), Model("hero-b", "idle") });
+		script.GetType().GetField("m_CreatePoint").SetValue(script, Point("point"));
+		Frames(1);
+		GameRun.Act(Screen + " ModelNameList 0");
+		GameRun.Act(Screen + " ClipNameList 0");
+		GameRun.Act(Screen + " ModelNameList 1");
+
+		Assert.Equal("PlayButton takes no click\n", GameRun.Act(Screen + " PlayButton"));
+		Assert.Empty(FrameLoop.Errors);
+	}
+
 	[Fact]
 	public void EffectViewerPlaysTheEffectWithItsSoundCountsItsTimeAndSamplesItAtTheSlider()
 	{
