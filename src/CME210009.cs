@@ -55,5 +55,6 @@ public class CME210009 : MonoBehaviour {
 			GameTalk.HidePlayer( false );
 			
 			GameTalk.ChangeRoleMap( -1, 9001, 82, 0.1f, -30.5f, 180 );
+			yield return StartCoroutine( GameTalk.WaitFadeTime(0,0.5f) );
 	}
 }
