@@ -59,6 +59,16 @@ public class StoryTests
 			"story: ME11004_plus on map 3002", "story: ME11004_plus ends, back to exploring", "mission: 9004");
 	}
 
+	[Theory]
+	[InlineData("CME210009", "CME210008")]
+	[InlineData("CME210008", "CME210009")]
+	public void TheSecondOfThePairedTriggersFadesBackInAfterTheJointScene(string first, string second)
+	{
+		string output = GameRun.Play(first + " DoTalk", second + " DoTalk");
+		AssertInOrder(output, "> " + second + " DoTalk", "story: ME210010 ends, back to exploring",
+			"map: 9001 at (82, 0.1, -30.5) facing 180", "fade to 0 over 0.5 s");
+	}
+
 	[Fact]
 	public void AChainToAStoryThatIsNotThereEndsTheChain()
 	{
