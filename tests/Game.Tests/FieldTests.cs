@@ -70,6 +70,13 @@ public class FieldTests
 	}
 
 	[Fact]
+	public void QuestGiverWithNothingToSayFreesThePlayer()
+	{
+		GameRun.Play("Quest0010 GiveQuest");
+		Assert.False(Swd6Application.instance.m_ExploreSystem.LockPlayer);
+	}
+
+	[Fact]
 	public void QuestItemsComeWhileTheQuestIsHeldAndTheReportFinishesIt()
 	{
 		string output = GameRun.Play("QuestItem_4510 6501", "Quest4510 GiveQuest", "QuestItem_4510 6501", "QuestItem_4510 6501",
