@@ -162,6 +162,14 @@ public class PuzzleTests
 		Assert.Contains("(6200): 要打開好像還缺少了什麼。", output);
 	}
 
+	[Fact]
+	public void Egg6200AfterTheTenthEpisodeOffersTheReplayList()
+	{
+		string output = PlayWithFlags(Enumerable.Range(7500, 10).ToArray(), "Egg6200", "7");
+		Assert.Contains("是否想要回味一下精彩的彩蛋人生呢。", output);
+		Assert.Contains("(6200): 那麼，想看時再過來找我吧！", output);
+	}
+
 	static int[] EggKingFlags()
 	{
 		return Enumerable.Range(7801, 119).Concat(Enumerable.Range(7925, 35))
