@@ -30,6 +30,7 @@ public class Tp10045 : MonoBehaviour
 
             // The flag is set before the story plays, so later entries do not replay ME33007.
             GameTalk.FlagON(1954);//開啟劇情旗標 
+            GameTalk.HidePlayer(true);
             GameTalk.PlayStory(21001, "ME33007");   //觀看ME33007
 
 
@@ -50,6 +51,7 @@ public class Tp10045 : MonoBehaviour
         {
             // Flag 2001 is also read by the role moves in Tp10043.
             GameTalk.FlagON(2001);
+            GameTalk.HidePlayer(true);
             GameTalk.PlayStory(21001, "ME34001");   //觀看ME34001
 
 
