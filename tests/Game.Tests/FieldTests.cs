@@ -41,6 +41,18 @@ public class FieldTests
 		Assert.False(JalvizoByQUARETRA.m_IsTrapDie);
 	}
 
+	[Theory]
+	[InlineData("Trap4102")]
+	[InlineData("Trap4104")]
+	public void FloorTrapLowersTheSpikesWhoseFlagsItClears(string trap)
+	{
+		GameRun.Play("Trap4099", "Trap4098", trap);
+		Assert.False(Data.GetFlag(7298));
+		Assert.False(Data.GetFlag(7299));
+		Assert.Equal(2008, Data.GetRoleState(4098).m_Motion);
+		Assert.Equal(2008, Data.GetRoleState(4099).m_Motion);
+	}
+
 	[Fact]
 	public void StopWalksThePlayerBack()
 	{
