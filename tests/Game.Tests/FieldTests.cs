@@ -53,6 +53,15 @@ public class FieldTests
 		Assert.Equal(2008, Data.GetRoleState(4099).m_Motion);
 	}
 
+	[Theory]
+	[InlineData("Trap4057", 4058)]
+	[InlineData("Trap4085", 4086)]
+	public void SwitchLeavesTheRaisedBarrierItsRestingMotion(string trap, int raised)
+	{
+		GameRun.Play(trap);
+		Assert.Equal(2009, Data.GetRoleState(raised).m_QueuedMotion);
+	}
+
 	[Fact]
 	public void StopWalksThePlayerBack()
 	{
