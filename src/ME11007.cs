@@ -12,7 +12,7 @@ public class ME11007 : M_StoryBase
     protected override void InitStories()
     {
         // Same light values as ME11008, which continues straight from this scene.
-        ChangeAmbientLight((byte)85, (byte)112, (byte)150);
+        ChangeAmbientLight(85, 112, 150);
         Story_Music_Off(1, 0.0f);
 
         // Zero-duration fade, so the enabling and posing below are covered at once.

@@ -13,7 +13,7 @@ public class ME11008 : M_StoryBase
     protected override void InitStories()
     {
         Story_Music(128, 128, 2, 2, 0.0f, 1.0f);
-        ChangeAmbientLight((byte)85, (byte)112, (byte)150);
+        ChangeAmbientLight(85, 112, 150);
 
         // Instant fade, so the setup below is not seen.
         CameraFadeTo(1.0f, 0.0f);

@@ -11,7 +11,7 @@ public class ME11009 : M_StoryBase
     /// </summary>
     protected override void InitStories()
     {
-        ChangeAmbientLight((byte)63, (byte)82, (byte)110);
+        ChangeAmbientLight(63, 82, 110);
         Story_Music_Off(1, 0.0f);
 
         // Instant fade covers the setup of Role_251 and Role_402-404.

@@ -8,7 +8,7 @@ public class ME11010 : M_StoryBase
 
 	protected override void InitStories()
 	{
-		ChangeAmbientLight((byte)63, (byte)82, (byte)110);
+		ChangeAmbientLight(63, 82, 110);
 		// Music and light are set before the instant fade, so both are ready at the first frame.
 		Story_Music(220, 220, 2, 2, 0.0f, 1.0f);
 

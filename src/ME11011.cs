@@ -11,7 +11,7 @@ public class ME11011 :  M_StoryBase
 	/// </summary>
 	protected override void InitStories()
 	{
-		ChangeAmbientLight((byte)63, (byte)82, (byte)110);
+		ChangeAmbientLight(63, 82, 110);
 		Story_Music(128, 128, 2, 0, 0.0f, 1.0f);
 
 		CameraFadeTo(1.0f, 0.0f);

@@ -14,7 +14,7 @@ public class ME15002_plus : M_StoryBase
     /// </summary>
     protected override void InitStories()
     {
-        this.ChangeAmbientLight((byte) 0x39, (byte) 0x4a, (byte) 100);
+        this.ChangeAmbientLight(0x39, 0x4a, 100);
         this.Story_Music(0x56, 0x56, 2, 2, 0f, 1f);
         this.Fade_Story_Music(0f, 7f);
         this.Scene_Sound(0xad, 1, 0.2f);

@@ -11,7 +11,7 @@ public class ME21010 : M_StoryBase
 
     protected override void InitStories()
     {
-        Story_Music_Off((byte)1, 0F);
+        Story_Music_Off(1, 0F);
         ChangeAmbientLight(63, 82, 110);
         // Opens at fade value 1 with a length of 0. All the staging below therefore comes before
         // the CameraFadeTo(0, 1) that follows the start of Camera_1-1's move. The scene closes on

@@ -9,7 +9,7 @@ public class ME21014 : M_StoryBase
 	protected override void InitStories()
 	{	
 		//初始化场景				
-		base.ChangeAmbientLight((Byte)63, (Byte)82, (Byte)110);
+		base.ChangeAmbientLight(63, 82, 110);
 		base.Scene_Sound(171, 1, 0.9f);
 		base.Story_Music(189, 100, 2, 0, 0f, 1f);
 		// All setup up to the later CameraFadeTo(0f, 1f) sits between the two fades, so new

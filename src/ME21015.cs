@@ -9,7 +9,7 @@ public class ME21015 : M_StoryBase
 	protected override void InitStories()
 	{
 		//初始化场景				
-		base.ChangeAmbientLight((Byte)63, (Byte)82, (Byte)110);
+		base.ChangeAmbientLight(63, 82, 110);
 		base.Story_Music(189, 100, 2, 0, 0f, 1f);
 		base.CameraFadeTo(1f, 0f);
 		base.CameraEnable("Camera_1");

@@ -8,7 +8,7 @@ public class ME22003 : M_StoryBase
   {
     // The fade goes to 1 with no duration before any role is enabled or posed. The fade back to 0
     // comes only after the whole stage is set, so the setup happens under the fade.
-    this.ChangeAmbientLight((byte) 63, (byte) 82, (byte) 110);
+    this.ChangeAmbientLight(63, 82, 110);
     this.CameraFadeTo(1f, 0.0f);
     this.Scene_Sound(171, 1, 0.7f);
     this.Story_Music(189, 0, 2, 0, 0.0f, 1f);

@@ -23,7 +23,7 @@ public class ME23008_plus4 : M_StoryBase
         // literal 41.
         int iMovieID				= 40;
         // Each component is cast to byte, so each value must be in the range 0 to 255.
-        ChangeAmbientLight((byte)63, (byte)82, (byte)110);
+        ChangeAmbientLight(63, 82, 110);
         Story_Music(6, 11, 2, 2 ,0.0f , 1.0f);
         // This fade uses a duration of 0. It takes effect before the movies and character setup,
         // and stays until the fade back to 0 after staging.

@@ -17,7 +17,7 @@ public class ME25003 : M_StoryBase
 	protected override void InitStories() {
 		//Base init
 		this.ChangeAmbientLight(68,89,120);
-		this.Story_Music_Off((short)1, 0);
+		this.Story_Music_Off(1, 0);
 		// Starts on a black screen so the setup below is not seen. The second argument is 0 here,
 		// against 1f and 2f for the later fades.
 		this.CameraFadeTo(1f, 0f);
@@ -180,7 +180,7 @@ public class ME25003 : M_StoryBase
 		this.StoryObject_PlayAnim("Role_6", 1);
 
 		// The new music starts while the screen is still black, before Camera_4 fades in.
-		this.Story_Music((short)225, (short)225, (byte)2, (byte)2, 0, 1f);
+		this.Story_Music(225, 225, 2, 2, 0, 1f);
 		this.CameraEnable("Camera_4");	
 		this.MoveCamera("Camera_4","C4p2",20f);
 		// This fade-in takes 2f. The two 1f sleeps below add up to the same 2f, so the dialogue
@@ -307,7 +307,7 @@ public class ME25003 : M_StoryBase
 		this.Character_PlayExpression_Down_Queued("Role_2",914,913, 3f);
 		this.ShowSubtitleMacro(2,22158);	
 		this.Character_PlayExpression_Macro("Role_2", 907, 913);
-		this.Play_SoundEffect((short)6518, 1);
+		this.Play_SoundEffect(6518, 1);
 		this.StoryObject_Look_Character("Role_6","Role_63");
 
 		this.Character_PlayAnimation_Queued_Macro("Role_1", 52, 53);
@@ -387,7 +387,7 @@ public class ME25003 : M_StoryBase
 		// 328.
 		this.ShowFullScreenSubtitleMacro(22166,2,2);
 
-		this.Story_Music((short)195, (short)100, (byte)2, (byte)2, 0, 1f);
+		this.Story_Music(195, 100, 2, 2, 0, 1f);
 		this.CameraEnable("Camera_10");
 		this.MoveCamera("Camera_10","C10p2",30f);
 		this.CameraFadeTo(0f, 1f);
@@ -401,7 +401,7 @@ public class ME25003 : M_StoryBase
 		this.ShowSubtitleMacro(63,22168);	
 		this.Character_PlayExpression_Macro("Role_63", 921, 904);
 
-		this.Story_Music((short)214, (short)214, (byte)2, (byte)2, 0, 1f);
+		this.Story_Music(214, 214, 2, 2, 0, 1f);
 		
 		this.StoryObject_Look_Character("Role_6","Role_1");
 		this.Character_PlayAnimation_Queued_Macro("Role_1", 31, 32);
@@ -425,7 +425,7 @@ public class ME25003 : M_StoryBase
 		this.ShowSubtitleMacro(63,22173);	
 		this.Character_PlayExpression_Macro("Role_63", 921, 904);
 		this.StoryObject_Look_Character("Role_6","Role_1");
-		this.Play_SoundEffect((short)6542, 1);
+		this.Play_SoundEffect(6542, 1);
 		this.StoryObject_Move_PlayAnim ("Role_6","R6p4", 1, 1f, false);
 
 		
@@ -488,7 +488,7 @@ public class ME25003 : M_StoryBase
 		this.ShowSubtitleMacro(1,22184);
 		this.Character_PlayExpression_Macro("Role_1", 907, 913);
 		this.StoryObject_Look_Character("Role_6","Role_63");
-		this.Play_SoundEffect((short)6518, 1);
+		this.Play_SoundEffect(6518, 1);
 		this.Character_PlayExpression_Up_Queued("Role_63",903,901, 2f);
 		this.Character_PlayExpression_Down_Queued("Role_63",905,904, 2f);
 		this.ShowSubtitleMacro(63,22185);
@@ -576,7 +576,7 @@ public class ME25003 : M_StoryBase
 		this.Character_PlayAnimation_Queued_Macro("Role_1", 54, 1);
 
 		this.StoryObject_Look_Character("Role_6","Role_63");
-		this.Play_SoundEffect((short)6521, 1);
+		this.Play_SoundEffect(6521, 1);
 		this.CameraEnable("Camera_16");
 		this.CameraStartToLookAtPoint("Camera_16","C16T1");
 		this.MoveCamera("Camera_16","C16p2",20f);
@@ -639,7 +639,7 @@ public class ME25003 : M_StoryBase
 		this.Character_PlayExpression_Macro("Role_1", 907, 913);
 
 		this.StoryObject_Look_Character("Role_6","Role_63");
-		this.Play_SoundEffect((short)6525, 1);
+		this.Play_SoundEffect(6525, 1);
 		this.Character_PlayAnimation_Queued_Macro("Role_63", 10, 11);
 		
 		this.Character_PlayExpression_Up("Role_63",903);

@@ -14,7 +14,7 @@ public class ME28003 : M_StoryBase {
 		// 剧情
 		//=======================================================================================
 		// 调整环境色
-		ChangeAmbientLight((byte)80, (byte)104, (byte)140);
+		ChangeAmbientLight(80, 104, 140);
 		// 播放音乐
 		Story_Music(40, 3, 2, 2, 0.0f, 1.0f);
 		// 黑屏

@@ -13,7 +13,7 @@ public class ME32005 : M_StoryBase {
     /// </summary>
     protected override void InitStories() { 
         // The byte casts pick the byte parameters, so each value must stay within 0 to 255.
-        this.ChangeAmbientLight((byte)68, (byte)89, (byte)120); 
+        this.ChangeAmbientLight(68, 89, 120); 
         // The first fade uses 0 as its second argument, unlike the later fades that use 1. All the
         // setup below, including cameras, poses, facing and effects, runs before the fade back in.
         this.CameraFadeTo(1f, 0f); 

@@ -6,7 +6,7 @@ public class ME33013 : M_StoryBase {
     public ME33013() {
     }
     protected override void InitStories() {
-        this.ChangeAmbientLight((byte)57, (byte)74, (byte)100);
+        this.ChangeAmbientLight(57, 74, 100);
         this.Story_Music(189, 100, 2, 0, 0.0f, 1.0f);
         this.CameraFadeTo(1f, 0f);
         this.CameraEnable("Camera_1");

@@ -7,7 +7,7 @@ public class ME41011 : M_StoryBase
 	}
 	protected override void InitStories()
 	{
-		ChangeAmbientLight ( (byte)63 , (byte)82 , (byte)110 );
+		ChangeAmbientLight ( 63 , 82 , 110 );
 		Story_Music ( 189 , 100 , 2 , 0 , 0 , 1.000000f );
 		// Cast is enabled, posed and turned toward Role_58 between the two CameraFadeTo calls,
 		// before Camera_1 begins its ten-second move.

@@ -9,7 +9,7 @@ public class ME41012 : M_StoryBase
 	{
 		// Opening repeats the setup of ME41011 with Role_59 in Role_58's place, so light, music
 		// and Camera_1 match across the hand-over.
-		ChangeAmbientLight ( (byte)63 , (byte)82 , (byte)110 );
+		ChangeAmbientLight ( 63 , 82 , 110 );
 		Story_Music ( 189 , 100 , 2 , 0 , 0 , 1.000000f );
 		CameraFadeTo ( 1.000000f , 0.000000f );
 		CameraEnable ( "Camera_1");
