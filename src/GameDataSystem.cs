@@ -17,9 +17,9 @@ public class GameDataSystem
 	public int m_EggNumber;
 	/// <summary>Play-throughs so far; the first game is the first.</summary>
 	public int m_PlayGameCount = 1;
-	public int m_MapID { get { return m_RoleStates[-1].m_MapID; } }
-	public Vector3 m_PlayerPos { get { return m_RoleStates[-1].m_Pos; } }
-	public float m_PlayerDir { get { return m_RoleStates[-1].m_Dir; } }
+	public int m_MapID { get { return m_RoleStates[GameTalk.PLAYER].m_MapID; } }
+	public Vector3 m_PlayerPos { get { return m_RoleStates[GameTalk.PLAYER].m_Pos; } }
+	public float m_PlayerDir { get { return m_RoleStates[GameTalk.PLAYER].m_Dir; } }
 
 	readonly HashSet<int> m_Flags = new HashSet<int>();
 	readonly Dictionary<int, Enum_QuestState> m_Quests = new Dictionary<int, Enum_QuestState>();
@@ -36,7 +36,7 @@ public class GameDataSystem
 			m_Roles[id] = new C_RoleDataEx();
 		m_Party.Add(MinRoleID);
 		// The player is on map 0 until the first map change.
-		m_RoleStates[-1] = new C_RoleState { m_MapID = 0 };
+		m_RoleStates[GameTalk.PLAYER] = new C_RoleState { m_MapID = 0 };
 	}
 
 	// Story flags.

@@ -343,7 +343,7 @@ public abstract class M_StoryBase : MonoBehaviour
 	}
 
 	/// <summary>Walks (motion 5) or runs (6); the values a shorter call leaves out are not shown, the commonest ones passed are taken.</summary>
-	protected void CharacterMove(string roleName, string pointName, int moveMotion = 5, float speed = 0.5f, int endMotion = 1, bool flag = false)
+	protected void CharacterMove(string roleName, string pointName, int moveMotion = SPEED.WALK, float speed = 0.5f, int endMotion = 1, bool flag = false)
 	{
 		Do(() =>
 		{
@@ -357,7 +357,7 @@ public abstract class M_StoryBase : MonoBehaviour
 		Wait(() => WaitMove(roleName, pointName));
 	}
 
-	protected void CharacterMoveAndWait(string roleName, string pointName, int moveMotion = 5, float speed = 0.5f)
+	protected void CharacterMoveAndWait(string roleName, string pointName, int moveMotion = SPEED.WALK, float speed = 0.5f)
 	{
 		CharacterMove(roleName, pointName, moveMotion, speed);
 		WaitCharacterMove(roleName, pointName);
