@@ -34,7 +34,7 @@ public class CME28002 : MonoBehaviour
 			// The partner swap happens only after the fade-in ends.
 			GameTalk.RemovePartner(2, true);
 			GameTalk.AddPartner(4, true);
-			GameTalk.ShowMissionMsg(9103);
+			GameTalk.ShowMissionMsg(9058);
 			
 			GameTalk.StartTalk( false );
 			yield return null;

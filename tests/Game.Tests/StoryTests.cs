@@ -70,6 +70,13 @@ public class StoryTests
 	}
 
 	[Fact]
+	public void AfterTheNightStoryTheNextMissionIsShownNotTheOneJustDone()
+	{
+		string output = GameRun.Play("CME28002 DoTalk");
+		AssertInOrder(output, "mission done: 9103", "party: 4 joins", "mission: 9058");
+	}
+
+	[Fact]
 	public void AChainToAStoryThatIsNotThereEndsTheChain()
 	{
 		string output = GameRun.Play("ME33016");
