@@ -760,7 +760,7 @@ public class ME14004 : M_StoryBase
 
         CameraEnable("Camera_17");
         // Role_6's head turn set after this line is never set back to 0 before the scene ends.
-        MoveCamera("Camera_17", "C18p1", 10);	// 10秒
+        MoveCamera("Camera_17", "C17p2", 10);	// 10秒
         Character_PlayExpression_Up("Role_202", 901);
         Character_PlayExpression_Down_Queued("Role_202", 905, 904, 2);
         Character_PlayAnimationQueued_Subtitle_Macro("Role_202", 12, 1, 202, 6219);

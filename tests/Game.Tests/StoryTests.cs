@@ -77,6 +77,12 @@ public class StoryTests
 	}
 
 	[Fact]
+	public void ACameraMovesToItsOwnPoint()
+	{
+		AssertInOrder(GameRun.Play("ME14004"), "story: ME14004", "camera: Camera_17 moves to C17p2 over 10 s");
+	}
+
+	[Fact]
 	public void AChainToAStoryThatIsNotThereEndsTheChain()
 	{
 		string output = GameRun.Play("ME33016");
