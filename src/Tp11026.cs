@@ -32,6 +32,8 @@ public class Tp11026 : MonoBehaviour
 			GameTalk.FlagON( 1554 );
 			GameTalk.HideRole( 238, true );
 			GameTalk.SetNoCollider( 238, true );
+			GameTalk.RestorePartyHealth(99999,99999,99999);
+			GameTalk.FinishMission( 9045 );
 			GameTalk.PlayStory( 9001, "ME25005" );
 			yield return StartCoroutine( GameTalk.IsPlayStoryEnd() );
 			GameTalk.LockPlayer(true);
@@ -41,6 +43,8 @@ public class Tp11026 : MonoBehaviour
 			// Returns the player to x 83, which is Tp11025's stop point, not this trigger's x 93.
 			GameTalk.ChangeRoleMap( -1, 9001, 83, 0.1f, -64f, 0 );
 			yield return StartCoroutine( GameTalk.WaitFadeTime( 0, 0.5f ) );
+			
+			GameTalk.ShowMissionMsg( 9046 );
 		}
 		else if( GameTalk.GetFlag( 1758 ) && !GameTalk.GetFlag( 1801 ) )
 		{

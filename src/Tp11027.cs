@@ -30,6 +30,8 @@ public class Tp11027 : MonoBehaviour
 			GameTalk.FlagON( 1554 );
 			GameTalk.HideRole( 238, true );
 			GameTalk.SetNoCollider( 238, true );
+			GameTalk.RestorePartyHealth(99999,99999,99999);
+			GameTalk.FinishMission( 9045 );
 			GameTalk.PlayStory( 9001, "ME25005" );
 			yield return StartCoroutine( GameTalk.IsPlayStoryEnd() );
 			GameTalk.LockPlayer(true);
@@ -39,6 +41,8 @@ public class Tp11027 : MonoBehaviour
 			// 72.5.
 			GameTalk.ChangeRoleMap( -1, 9001, 83, 0.1f, -64f, 0 );
 			yield return StartCoroutine( GameTalk.WaitFadeTime( 0, 0.5f ) );
+			
+			GameTalk.ShowMissionMsg( 9046 );
 		}
 		else if( GameTalk.GetFlag( 1758 ) && !GameTalk.GetFlag( 1801 ) )
 		{

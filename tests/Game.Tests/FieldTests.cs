@@ -160,6 +160,18 @@ public class FieldTests
 		Assert.Equal(handedIn ? 0 : 1, Data.GetItemCount(1403));
 	}
 
+	[Theory]
+	[InlineData("Tp11025")]
+	[InlineData("Tp11026")]
+	[InlineData("Tp11027")]
+	public void AnyOfTheSharedPortalsFinishesTheMissionOfTheStory(string portal)
+	{
+		GameRun.Play();
+		Data.FlagON(1553);
+		Assert.Contains("mission: 9046", GameRun.ActToEnd(portal));
+		Assert.True(Data.GetFlag(9045));
+	}
+
 	[Fact]
 	public void PortalFailsTheQuestOfTheRoleItMoves()
 	{
