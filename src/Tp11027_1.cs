@@ -36,6 +36,7 @@ public class Tp11027_1 : MonoBehaviour
 			yield return StartCoroutine( GameTalk.WaitFadeTime( 0, 0.5f ) );
 			
 			GameTalk.ShowMissionMsg( 9073 );
+			GameTalk.AddAchievement( 9 );
 		}
 		
 		GameTalk.StartTalk( false );

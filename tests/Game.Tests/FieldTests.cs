@@ -172,6 +172,18 @@ public class FieldTests
 		Assert.True(Data.GetFlag(9045));
 	}
 
+	[Theory]
+	[InlineData("Tp11025_1")]
+	[InlineData("Tp11026_1")]
+	[InlineData("Tp11027_1")]
+	public void AnyOfTheSharedPortalsGivesTheAchievementOfTheStory(string portal)
+	{
+		GameRun.Play();
+		Data.FlagON(1807);
+		GameRun.ActToEnd(portal);
+		Assert.True(Data.CheckAchievement(9));
+	}
+
 	[Fact]
 	public void PortalFailsTheQuestOfTheRoleItMoves()
 	{
